@@ -1,0 +1,10 @@
+using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
+using System.Dynamic;
+
+namespace ObriTra
+{
+    internal partial class ELDERIA2017_038
+    {
+    }
+}

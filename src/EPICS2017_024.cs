@@ -1,0 +1,6 @@
+namespace ObriTra
+{
+    partial class EPICS2017_024
+    {
+    }
+}

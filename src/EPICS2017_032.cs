@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+
+namespace ObriTra
+{
+    internal partial class EPICS2017_032
+    {
+        public EPICS2017_032()
+        {
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System.Windows.Forms;
+using EpiCS;
+
+
+namespace ObriTra
+{
+    partial class EPICS2017_035
+    {
+        /// <summary>
+        /// Empty constructor; partial class, so other members may live in other files.
+        /// </summary>
+        public EPICS2017_035()
+        {
+
+        }
+    }
+}

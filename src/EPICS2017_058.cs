@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
+
+namespace ObriTra
+{
+    /// <summary>
+    /// Declares no members, so instances carry no state or behaviour.
+    /// </summary>
+    internal class EPICS2017_058
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace ObriTra {
+    /// <summary>
+    /// Holds no fields, so every instance is stateless and interchangeable.
+    /// </summary>
+    class EPICS2017_065 {
+        public EPICS2017_065() {
+            // do nothing
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace ObriTra
+{
+    internal partial class EPICS2017_083
+    {
+    }
+}

@@ -1,0 +1,7 @@
+using System.Windows.Forms;
+
+namespace ObriTra
+  {
+  internal partial class EPICS2017_095 {
+ }
+}
