@@ -1,7 +1,6 @@
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 
-using Win_Gui_Utils;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Resources;
 namespace ObriTra

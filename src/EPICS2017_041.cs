@@ -4,7 +4,7 @@ using System.Windows.Forms.DataVisualization.Charting;
 
 namespace ObriTra
 {
-    class EPICS2017_041
+    partial class EPICS2017_041
     {
         /// <summary>
         /// Constructor sets no state; fields keep their default values.

@@ -1,5 +1,4 @@
 using System.IO.Ports;
-using EPICSv2.Properties;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Security.Cryptography;

@@ -1,4 +1,3 @@
-using BasicControl;
 using System.Windows.Forms;
 
 namespace ObriTra

@@ -6,7 +6,7 @@ namespace ObriTra
     /// <summary>
     /// Declares no members, so instances carry no state or behaviour.
     /// </summary>
-    internal class EPICS2017_058
+    internal partial class EPICS2017_058
     {
     }
 }

@@ -2,7 +2,7 @@ namespace ObriTra {
     /// <summary>
     /// Holds no fields, so every instance is stateless and interchangeable.
     /// </summary>
-    class EPICS2017_065 {
+    partial class EPICS2017_065 {
         public EPICS2017_065() {
             // do nothing
         }

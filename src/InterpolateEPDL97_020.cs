@@ -33,10 +33,10 @@ namespace ObriTra
         }
         public static void InterpolateLinear()
         {
-            XSINT502 = LinearImplement(EN502, XS502, EnergyList.ToArray()).ToList();
-            XSINT504 = LinearImplement(EN504, XS504, EnergyList.ToArray()).ToList();
-            XSINT515 = LinearImplement(EN515, XS515, EnergyList.ToArray()).ToList();
-            XSINT517 = LinearImplement(EN517, XS517, EnergyList.ToArray()).ToList();
+            XSINT502 = LinearImplement(EN502, EPDL97_020.XS502, EnergyList.ToArray()).ToList();
+            XSINT504 = LinearImplement(EN504, EPDL97_020.XS504, EnergyList.ToArray()).ToList();
+            XSINT515 = LinearImplement(EN515, EPDL97_020.XS515, EnergyList.ToArray()).ToList();
+            XSINT517 = LinearImplement(EN517, EPDL97_020.XS517, EnergyList.ToArray()).ToList();
             // XSINT522 starts from the first subshell table and accumulates the rest, so this
             // first assignment must come before the additions that follow.
             XSINT522 = LinearImplement(EN534, XS534, EnergyList.ToArray()).ToList();

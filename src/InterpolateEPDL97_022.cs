@@ -33,10 +33,10 @@ namespace ObriTra
         }
         public static void InterpolateLinear()
         {
-            XSINT502 = LinearImplement(EN502, XS502, EnergyList.ToArray()).ToList();
-            XSINT504 = LinearImplement(EN504, XS504, EnergyList.ToArray()).ToList();
-            XSINT515 = LinearImplement(EN515, XS515, EnergyList.ToArray()).ToList();
-            XSINT517 = LinearImplement(EN517, XS517, EnergyList.ToArray()).ToList();
+            XSINT502 = LinearImplement(EN502, EPDL97_022.XS502, EnergyList.ToArray()).ToList();
+            XSINT504 = LinearImplement(EN504, EPDL97_022.XS504, EnergyList.ToArray()).ToList();
+            XSINT515 = LinearImplement(EN515, EPDL97_022.XS515, EnergyList.ToArray()).ToList();
+            XSINT517 = LinearImplement(EN517, EPDL97_022.XS517, EnergyList.ToArray()).ToList();
             // This assignment replaces XSINT522 with the first subshell, and the lines after it
             // add to it; moving a later line above it would drop that part.
             XSINT522 = LinearImplement(EN534, XS534, EnergyList.ToArray()).ToList();

@@ -40,10 +40,10 @@ namespace ObriTra
 
         public static void InterpolateLinear()
         {          
-            XSINT502 = LinearImplement(EN502, XS502, EnergyList.ToArray()).ToList();
-            XSINT504 = LinearImplement(EN504, XS504, EnergyList.ToArray()).ToList();
-            XSINT515 = LinearImplement(EN515, XS515, EnergyList.ToArray()).ToList();
-            XSINT517 = LinearImplement(EN517, XS517, EnergyList.ToArray()).ToList();
+            XSINT502 = LinearImplement(EN502, EPDL97_038.XS502, EnergyList.ToArray()).ToList();
+            XSINT504 = LinearImplement(EN504, EPDL97_038.XS504, EnergyList.ToArray()).ToList();
+            XSINT515 = LinearImplement(EN515, EPDL97_038.XS515, EnergyList.ToArray()).ToList();
+            XSINT517 = LinearImplement(EN517, EPDL97_038.XS517, EnergyList.ToArray()).ToList();
 
             // The first subshell term is assigned, not added, so XSINT522 starts fresh. Each later
             // AddListSubToMain call adds one more subshell onto this running total.

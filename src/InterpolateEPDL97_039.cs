@@ -38,10 +38,10 @@ namespace ObriTra
 
         public static void InterpolateLinear()
         {
-            XSINT502 = LinearImplement(EN502, XS502, EnergyList.ToArray()).ToList();
-            XSINT504 = LinearImplement(EN504, XS504, EnergyList.ToArray()).ToList();
-            XSINT515 = LinearImplement(EN515, XS515, EnergyList.ToArray()).ToList();
-            XSINT517 = LinearImplement(EN517, XS517, EnergyList.ToArray()).ToList();
+            XSINT502 = LinearImplement(EN502, EPDL97_039.XS502, EnergyList.ToArray()).ToList();
+            XSINT504 = LinearImplement(EN504, EPDL97_039.XS504, EnergyList.ToArray()).ToList();
+            XSINT515 = LinearImplement(EN515, EPDL97_039.XS515, EnergyList.ToArray()).ToList();
+            XSINT517 = LinearImplement(EN517, EPDL97_039.XS517, EnergyList.ToArray()).ToList();
 
             // Assignment starts the subshell sum over, so old values do not carry into the new
             // total. The calls below add the 15 subshell tables one at a time.

@@ -39,10 +39,10 @@ namespace ObriTra
 
         public static void InterpolateLinear()
         {
-            XSINT502 = LinearImplement(EN502, XS502, EnergyList.ToArray()).ToList();
-            XSINT504 = LinearImplement(EN504, XS504, EnergyList.ToArray()).ToList();
-            XSINT515 = LinearImplement(EN515, XS515, EnergyList.ToArray()).ToList();
-            XSINT517 = LinearImplement(EN517, XS517, EnergyList.ToArray()).ToList();
+            XSINT502 = LinearImplement(EN502, EPDL97_040.XS502, EnergyList.ToArray()).ToList();
+            XSINT504 = LinearImplement(EN504, EPDL97_040.XS504, EnergyList.ToArray()).ToList();
+            XSINT515 = LinearImplement(EN515, EPDL97_040.XS515, EnergyList.ToArray()).ToList();
+            XSINT517 = LinearImplement(EN517, EPDL97_040.XS517, EnergyList.ToArray()).ToList();
 
             // Assignment resets the running subshell sum, and then each following line adds one
             // subshell on the same grid.

@@ -50,10 +50,10 @@ namespace ObriTra
         /// </summary>
         public static void InterpolateLinear()
         {
-            XSINT502 = LinearImplement(EN502, XS502, EnergyList.ToArray()).ToList();
-            XSINT504 = LinearImplement(EN504, XS504, EnergyList.ToArray()).ToList();
-            XSINT515 = LinearImplement(EN515, XS515, EnergyList.ToArray()).ToList();
-            XSINT517 = LinearImplement(EN517, XS517, EnergyList.ToArray()).ToList();
+            XSINT502 = LinearImplement(EN502, EPICS2017_034.XS502, EnergyList.ToArray()).ToList();
+            XSINT504 = LinearImplement(EN504, EPICS2017_034.XS504, EnergyList.ToArray()).ToList();
+            XSINT515 = LinearImplement(EN515, EPICS2017_034.XS515, EnergyList.ToArray()).ToList();
+            XSINT517 = LinearImplement(EN517, EPICS2017_034.XS517, EnergyList.ToArray()).ToList();
             // XSINT522 is rebuilt from the twelve shell tables 534 to 545, not from a 522 table;
             // this first call replaces the list left by any earlier run.
             XSINT522 = LinearImplement(EN534, XS534, EnergyList.ToArray()).ToList();

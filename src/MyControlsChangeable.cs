@@ -117,7 +117,14 @@ namespace ObriTra
                 buttonColorGraphHalfValueLayer.BackColor = param_seriesBackColor;
             }
 
-
+            // Without a density these three quantities are disabled, as the entry message tells.
+            bool isDensityEntered = MyVariables.Density > 0;
+            buttonColorDataLinearAttenuationCoefficient.Enabled = isDensityEntered;
+            buttonColorDataMeanFreePath.Enabled = isDensityEntered;
+            buttonColorDataHalfValueLayer.Enabled = isDensityEntered;
+            buttonColorGraphLinearAttenuationCoefficient.Enabled = isDensityEntered;
+            buttonColorGraphMeanFreePath.Enabled = isDensityEntered;
+            buttonColorGraphHalfValueLayer.Enabled = isDensityEntered;
         }
 
         /// <summary>

@@ -8,7 +8,6 @@ using System.Windows.Forms.DataVisualization.Charting;
 using System.ComponentModel;
 using static ObriTra.MyMethodsAlgorithmsForPhotons;
 using static ObriTra.MyControlsChangeable;
-using static ObriTra.MyControlsFilenames;
 using static ObriTra.MyConstants;
 using static ObriTra.MyVariables;
 using static ObriTra.MyMessages;
@@ -995,45 +994,45 @@ namespace ObriTra
                     // marker symbol.
                     if (isForbiddenElementInANSI == false)
                     {
-                        if (GP_Fitting_a[i] == 0)
+                        if (MyVariables.GP_Fitting_a[i] == 0)
                         {
                             valueA = "-";
                         }
                         else
                         {
-                            valueA = GP_Fitting_a[i].ToString("F5");
+                            valueA = MyVariables.GP_Fitting_a[i].ToString("F5");
                         }
-                        if (GP_Fitting_b[i] == 0)
+                        if (MyVariables.GP_Fitting_b[i] == 0)
                         {
                             valueB = "-";
                         }
                         else
                         {
-                            valueB = GP_Fitting_b[i].ToString("F5");
+                            valueB = MyVariables.GP_Fitting_b[i].ToString("F5");
                         }
-                        if (GP_Fitting_c[i] == 0)
+                        if (MyVariables.GP_Fitting_c[i] == 0)
                         {
                             valueC = "-";
                         }
                         else
                         {
-                            valueC = GP_Fitting_c[i].ToString("F5");
+                            valueC = MyVariables.GP_Fitting_c[i].ToString("F5");
                         }
-                        if (GP_Fitting_d[i] == 0)
+                        if (MyVariables.GP_Fitting_d[i] == 0)
                         {
                             valueD = "-";
                         }
                         else
                         {
-                            valueD = GP_Fitting_d[i].ToString("F5");
+                            valueD = MyVariables.GP_Fitting_d[i].ToString("F5");
                         }
-                        if (GP_Fitting_Xk[i] == 0)
+                        if (MyVariables.GP_Fitting_Xk[i] == 0)
                         {
                             valueXk = "-";
                         }
                         else
                         {
-                            valueXk = GP_Fitting_Xk[i].ToString("F5");
+                            valueXk = MyVariables.GP_Fitting_Xk[i].ToString("F5");
                         }
                     }
                     else

@@ -4,7 +4,7 @@ using System.Dynamic;
 
 namespace ObriTra
 {
-    internal partial class ELDERIA2017_038
+    internal partial class EPICS2017_038
     {
     }
 }
