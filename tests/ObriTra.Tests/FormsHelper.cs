@@ -1,0 +1,78 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ObriTra.Tests
+{
+    /// <summary>
+    /// Drives the forms as a user would: finds controls by name, runs their event handlers, and
+    /// answers the message boxes and dialogs they open.
+    /// </summary>
+    internal static class FormsHelper
+    {
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>
+        /// Runs a form's private event handler, as the control's event would.
+        /// </summary>
+        public static void Handle(object form, string handler, EventArgs e = null)
+        {
+            MethodInfo method = form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            try
+            {
+                method.Invoke(form, new object[] { form, e ?? EventArgs.Empty });
+            }
+            catch (TargetInvocationException ex)
+            {
+                throw ex.InnerException;
+            }
+        }
+
+        /// <summary>
+        /// Runs an action and closes every message box it opens; returns their texts. Other forms
+        /// that open modally (dialogs) are passed to answerDialog.
+        /// </summary>
+        public static List<string> Answering(Action action, Action<Form> answerDialog = null)
+        {
+            List<string> messages = new List<string>();
+            HashSet<Form> before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (before.Contains(form) || !form.Modal) continue;
+                    if (form.GetType().Assembly == typeof(Form).Assembly)
+                    {
+                        messages.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
+                        form.Close();
+                    }
+                    else if (answerDialog != null)
+                    {
+                        before.Add(form);
+                        answerDialog(form);
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            return messages;
+        }
+    }
+}
