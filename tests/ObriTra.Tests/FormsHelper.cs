@@ -58,7 +58,10 @@ namespace ObriTra.Tests
                     else if (answerDialog != null)
                     {
                         before.Add(form);
-                        answerDialog(form);
+                        // Answered from the dialog's own message loop, so that the timer goes on
+                        // closing the message boxes that the answer opens.
+                        Form dialog = form;
+                        dialog.BeginInvoke((Action)(() => answerDialog(dialog)));
                     }
                 }
             };
