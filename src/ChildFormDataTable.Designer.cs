@@ -41,6 +41,7 @@ namespace ObriTra
             // 
             this.dataGridViewDataTable.AllowUserToAddRows = false;
             this.dataGridViewDataTable.AllowUserToDeleteRows = false;
+            this.dataGridViewDataTable.BackgroundColor = System.Drawing.Color.FromArgb(30, 28, 30);
             this.dataGridViewDataTable.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dataGridViewDataTable.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridViewDataTable.Location = new System.Drawing.Point(10, 10);

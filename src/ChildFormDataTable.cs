@@ -34,15 +34,9 @@ namespace ObriTra
             calculate?.Invoke();
             bind(dataGridViewDataTable);
 
-            // Wide tables scroll both ways; the others only down.
-            if (dataGridViewDataTable.Columns.GetColumnsWidth(DataGridViewElementStates.None) < 800)
-            {
-                MyMethodsDataResults.ResizeDGV_ScrollVertical(dataGridViewDataTable, 400);
-            }
-            else
-            {
-                MyMethodsDataResults.ResizeDGV_ScrollBoth(dataGridViewDataTable, 400, 820);
-            }
+            // ResizeDGV_ScrollVertical measures the rows and columns with DataGridViewElementStates.None,
+            // which Mono's grid counts as none of them, so every table takes the full area and scrolls.
+            MyMethodsDataResults.ResizeDGV_ScrollBoth(dataGridViewDataTable, 400, 820);
         }
 
         private void ButtonDataTableCopy_Click(object sender, EventArgs e)

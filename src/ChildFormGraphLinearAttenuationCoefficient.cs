@@ -28,9 +28,9 @@ namespace ObriTra
 					this.chartLinearAttenuationCoefficient.Series[0].Points.AddXY(MyVariables.EnergyList[k], MyVariables.LAC501[k]);
 				}
 
-				if ( MyVariables.MAC522[k] != 0.0 )
+				if ( MyVariables.LAC522[k] != 0.0 )
 				{
-					this.chartLinearAttenuationCoefficient.Series[1].Points.AddXY(MyVariables.EnergyList[k], MyVariables.MAC522[k]);
+					this.chartLinearAttenuationCoefficient.Series[1].Points.AddXY(MyVariables.EnergyList[k], MyVariables.LAC522[k]);
 				}
 
 				if ( MyVariables.LAC502[k] != 0.0 )
@@ -43,14 +43,14 @@ namespace ObriTra
 					this.chartLinearAttenuationCoefficient.Series[3].Points.AddXY(MyVariables.EnergyList[k], MyVariables.LAC504[k]);
 				}
 
-				if ( MyVariables.MAC515[k] != 0.0 )
+				if ( MyVariables.LAC515[k] != 0.0 )
 				{
-					this.chartLinearAttenuationCoefficient.Series[4].Points.AddXY(MyVariables.EnergyList[k], MyVariables.MAC515[k]);
+					this.chartLinearAttenuationCoefficient.Series[4].Points.AddXY(MyVariables.EnergyList[k], MyVariables.LAC515[k]);
 				}
 
-				if ( MyVariables.MAC517[k] != 0.0 )
+				if ( MyVariables.LAC517[k] != 0.0 )
 				{
-					this.chartLinearAttenuationCoefficient.Series[5].Points.AddXY(MyVariables.EnergyList[k], MyVariables.MAC517[k]);
+					this.chartLinearAttenuationCoefficient.Series[5].Points.AddXY(MyVariables.EnergyList[k], MyVariables.LAC517[k]);
 				}
 			}
 

@@ -29,7 +29,7 @@ namespace ObriTra.Tests
             {
                 mainForm.Show();
                 MyMethodsChemicalParse.TextboxCompoundParse("H2O");
-                FormsHelper.Answering(() => MyMethodsCompositionEntry.CompositionEntry_CompoundsAndMixtures("1"));
+                FormsHelper.Answering(() => MyMethodsCompositionEntry.CompositionEntry_CompoundsAndMixtures("2"));
                 double energy = MyConstants.Energy_Value_For_Chart[40];   // 100 keV
 
                 Chart chart = OpenChart(mainForm, "ButtonGraphMassAttenuationCoefficient_Click");
@@ -37,6 +37,7 @@ namespace ObriTra.Tests
                 Assert.InRange(PointAt(chart, 0, energy), 0.165, 0.175);
                 chart = OpenChart(mainForm, "ButtonGraphLinearAttenuationCoefficient_Click");
                 Assert.Equal(MyVariables.LAC501[MyVariables.EnergyList.IndexOf(energy)], PointAt(chart, 0, energy));
+                Assert.Equal(MyVariables.LAC522[MyVariables.EnergyList.IndexOf(energy)], PointAt(chart, 1, energy));
                 chart = OpenChart(mainForm, "ButtonGraphCrossSections_Click");
                 Assert.Contains(chart.Series.Cast<Series>(), s => s.Points.Any(p => p.XValue == energy && p.YValues[0] == MyVariables.XS501[MyVariables.EnergyList.IndexOf(energy)]));
                 chart = OpenChart(mainForm, "ButtonGraphMeanFreePath_Click");
