@@ -29,13 +29,13 @@ namespace RT
     }
 
     /// <summary>
-    /// Starts the trace output at start-up and flushes it at the end.
+    /// Starts the trace output (to the console) at start-up and flushes it at the end.
     /// </summary>
     internal static class PostProcessor
     {
         public static void Init()
         {
-            Trace.AutoFlush = false;
+            Trace.Listeners.Add(new TextWriterTraceListener(System.Console.Out));
         }
 
         public static void Save()

@@ -53,8 +53,9 @@ namespace Nowcasting
             }
             MyControlsChangeable.activeForm = childForm;
             childForm.TopLevel = false;
+            // Each child form keeps its designed size; the element table's anchored layout
+            // would stretch out of place if it filled the panel.
             childForm.FormBorderStyle = FormBorderStyle.None;
-            childForm.Dock = DockStyle.Fill;
             panelChildForm.Controls.Add(childForm);
             childForm.BringToFront();
             MyControlsChangeable.HideAllMenu_BackOnly();

@@ -80,7 +80,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 else if (series.ChartType == SeriesChartType.Point)
                 {
                     float r = Math.Max(2, series.MarkerSize / 2f);
-                    using (Pen pen = new Pen(series.MarkerColor.IsEmpty ? series.Color : series.MarkerColor))
+                    using (Pen pen = new Pen(series.DrawColor))
                     {
                         foreach (PointF point in points)
                         {
@@ -105,7 +105,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             {
                 SizeF textSize = graphics.MeasureString(series.Name, font);
                 float x = plot.Right - textSize.Width - 28;
-                using (Pen pen = new Pen(series.Color, 2))
+                using (Pen pen = new Pen(series.DrawColor, 2))
                 using (SolidBrush text = new SolidBrush(legend?.ForeColor ?? Owner.ForeColor))
                 {
                     graphics.DrawLine(pen, x, y + textSize.Height / 2, x + 20, y + textSize.Height / 2);
@@ -305,6 +305,11 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public MarkerStyle MarkerStyle { get; set; }
         public int YValuesPerPoint { get; set; } = 1;
         public DataPointCollection Points { get; } = new DataPointCollection();
+
+        /// <summary>
+        /// Markers take the marker colour where one is set.
+        /// </summary>
+        internal Color DrawColor => ChartType == SeriesChartType.Point && !MarkerColor.IsEmpty ? MarkerColor : Color;
     }
 
     public class DataPointCollection : List<DataPoint>
