@@ -51,7 +51,7 @@ namespace ObriTra
 
         /// <summary>
         /// Zeq resolve table: the clicked value becomes the Zeq of its energy line. When every line
-        /// that has a value is chosen, the choice is kept and the buildup factors can be computed.
+        /// with several values is chosen, the choice is kept and the buildup factors can be computed.
         /// </summary>
         private void DataGridViewDataTable_CellClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -69,7 +69,7 @@ namespace ObriTra
 
             bool isAllChosen = dataGridViewDataTable.Rows.Cast<DataGridViewRow>().All(r =>
                 isZeqChosen[Array.IndexOf(MyConstants.Energy_Value_For_BuildupFactor, Convert.ToDouble(r.Cells[1].Value))]
-                || r.Cells.Cast<DataGridViewCell>().Skip(2).All(c => Convert.ToString(c.Value) == ""));
+                || r.Cells.Cast<DataGridViewCell>().Skip(2).Count(c => Convert.ToString(c.Value) != "") <= 1);
             if (isAllChosen && !MyVariables.isZeqResolvedManually)
             {
                 MyVariables.isZeqResolvedManually = true;

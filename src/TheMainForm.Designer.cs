@@ -119,28 +119,28 @@ namespace Nowcasting
             // menu buttons
             // 
             SetMenuButton(this.buttonHomeCompositionEntry, "buttonHomeCompositionEntry", "COMPOSITION", 40, this.ButtonHomeCompositionEntry_Click);
-            SetMenuButton(this.buttonCompositionElement, "buttonCompositionElement", "Element", 26, this.ButtonCompositionElement_Click);
-            SetMenuButton(this.buttonCompositionCompound, "buttonCompositionCompound", "Compound", 26, this.ButtonCompositionCompound_Click);
-            SetMenuButton(this.buttonCompositionMixture, "buttonCompositionMixture", "Mixture", 26, this.ButtonCompositionMixture_Click);
+            SetMenuButton(this.buttonCompositionElement, "buttonCompositionElement", "Element", 24, this.ButtonCompositionElement_Click);
+            SetMenuButton(this.buttonCompositionCompound, "buttonCompositionCompound", "Compound", 24, this.ButtonCompositionCompound_Click);
+            SetMenuButton(this.buttonCompositionMixture, "buttonCompositionMixture", "Mixture", 24, this.ButtonCompositionMixture_Click);
             SetMenuButton(this.buttonHomeGraph, "buttonHomeGraph", "GRAPH", 40, this.ButtonHomeGraph_Click);
-            SetMenuButton(this.buttonGraphCrossSections, "buttonGraphCrossSections", "Cross sections", 26, this.ButtonGraphCrossSections_Click);
-            SetMenuButton(this.buttonGraphMassAttenuationCoefficient, "buttonGraphMassAttenuationCoefficient", "Mass attenuation coefficient", 26, this.ButtonGraphMassAttenuationCoefficient_Click);
-            SetMenuButton(this.buttonGraphLinearAttenuationCoefficient, "buttonGraphLinearAttenuationCoefficient", "Linear attenuation coefficient", 26, this.ButtonGraphLinearAttenuationCoefficient_Click);
-            SetMenuButton(this.buttonGraphMeanFreePath, "buttonGraphMeanFreePath", "Mean free path", 26, this.ButtonGraphMeanFreePath_Click);
-            SetMenuButton(this.buttonGraphHalfValueLayer, "buttonGraphHalfValueLayer", "Half-value layer", 26, this.ButtonGraphHalfValueLayer_Click);
-            SetMenuButton(this.buttonGraphEffectiveAtomicNumber, "buttonGraphEffectiveAtomicNumber", "Effective atomic number", 26, this.ButtonGraphEffectiveAtomicNumber_Click);
-            SetMenuButton(this.buttonGraphElectronDensity, "buttonGraphElectronDensity", "Electron density", 26, this.ButtonGraphElectronDensity_Click);
+            SetMenuButton(this.buttonGraphCrossSections, "buttonGraphCrossSections", "Cross sections", 24, this.ButtonGraphCrossSections_Click);
+            SetMenuButton(this.buttonGraphMassAttenuationCoefficient, "buttonGraphMassAttenuationCoefficient", "Mass attenuation coefficient", 24, this.ButtonGraphMassAttenuationCoefficient_Click);
+            SetMenuButton(this.buttonGraphLinearAttenuationCoefficient, "buttonGraphLinearAttenuationCoefficient", "Linear attenuation coefficient", 24, this.ButtonGraphLinearAttenuationCoefficient_Click);
+            SetMenuButton(this.buttonGraphMeanFreePath, "buttonGraphMeanFreePath", "Mean free path", 24, this.ButtonGraphMeanFreePath_Click);
+            SetMenuButton(this.buttonGraphHalfValueLayer, "buttonGraphHalfValueLayer", "Half-value layer", 24, this.ButtonGraphHalfValueLayer_Click);
+            SetMenuButton(this.buttonGraphEffectiveAtomicNumber, "buttonGraphEffectiveAtomicNumber", "Effective atomic number", 24, this.ButtonGraphEffectiveAtomicNumber_Click);
+            SetMenuButton(this.buttonGraphElectronDensity, "buttonGraphElectronDensity", "Electron density", 24, this.ButtonGraphElectronDensity_Click);
             SetMenuButton(this.buttonHomeData, "buttonHomeData", "DATA", 40, this.ButtonHomeData_Click);
-            SetMenuButton(this.buttonDataCrossSections, "buttonDataCrossSections", "Cross sections", 26, this.ButtonDataCrossSections_Click);
-            SetMenuButton(this.buttonDataMassAttenuationCoefficient, "buttonDataMassAttenuationCoefficient", "Mass attenuation coefficient", 26, this.ButtonDataMassAttenuationCoefficient_Click);
-            SetMenuButton(this.buttonDataLinearAttenuationCoefficient, "buttonDataLinearAttenuationCoefficient", "Linear attenuation coefficient", 26, this.ButtonDataLinearAttenuationCoefficient_Click);
-            SetMenuButton(this.buttonDataMeanFreePath, "buttonDataMeanFreePath", "Mean free path", 26, this.ButtonDataMeanFreePath_Click);
-            SetMenuButton(this.buttonDataHalfValueLayer, "buttonDataHalfValueLayer", "Half-value layer", 26, this.ButtonDataHalfValueLayer_Click);
-            SetMenuButton(this.buttonDataEffectiveAtomicNumber, "buttonDataEffectiveAtomicNumber", "Effective atomic number", 26, this.ButtonDataEffectiveAtomicNumber_Click);
-            SetMenuButton(this.buttonDataElectronDensity, "buttonDataElectronDensity", "Electron density", 26, this.ButtonDataElectronDensity_Click);
-            SetMenuButton(this.buttonDataXrayAbsorptionEdges, "buttonDataXrayAbsorptionEdges", "X-ray absorption edges", 26, this.ButtonDataXrayAbsorptionEdges_Click);
-            SetMenuButton(this.buttonDataExposureBuildupFactor, "buttonDataExposureBuildupFactor", "Exposure buildup factor", 26, this.ButtonDataExposureBuildupFactor_Click);
-            SetMenuButton(this.buttonDataEnergyAbsorptionBuildupFactor, "buttonDataEnergyAbsorptionBuildupFactor", "Energy absorption buildup factor", 26, this.ButtonDataEnergyAbsorptionBuildupFactor_Click);
+            SetMenuButton(this.buttonDataCrossSections, "buttonDataCrossSections", "Cross sections", 24, this.ButtonDataCrossSections_Click);
+            SetMenuButton(this.buttonDataMassAttenuationCoefficient, "buttonDataMassAttenuationCoefficient", "Mass attenuation coefficient", 24, this.ButtonDataMassAttenuationCoefficient_Click);
+            SetMenuButton(this.buttonDataLinearAttenuationCoefficient, "buttonDataLinearAttenuationCoefficient", "Linear attenuation coefficient", 24, this.ButtonDataLinearAttenuationCoefficient_Click);
+            SetMenuButton(this.buttonDataMeanFreePath, "buttonDataMeanFreePath", "Mean free path", 24, this.ButtonDataMeanFreePath_Click);
+            SetMenuButton(this.buttonDataHalfValueLayer, "buttonDataHalfValueLayer", "Half-value layer", 24, this.ButtonDataHalfValueLayer_Click);
+            SetMenuButton(this.buttonDataEffectiveAtomicNumber, "buttonDataEffectiveAtomicNumber", "Effective atomic number", 24, this.ButtonDataEffectiveAtomicNumber_Click);
+            SetMenuButton(this.buttonDataElectronDensity, "buttonDataElectronDensity", "Electron density", 24, this.ButtonDataElectronDensity_Click);
+            SetMenuButton(this.buttonDataXrayAbsorptionEdges, "buttonDataXrayAbsorptionEdges", "X-ray absorption edges", 24, this.ButtonDataXrayAbsorptionEdges_Click);
+            SetMenuButton(this.buttonDataExposureBuildupFactor, "buttonDataExposureBuildupFactor", "Exposure buildup factor", 24, this.ButtonDataExposureBuildupFactor_Click);
+            SetMenuButton(this.buttonDataEnergyAbsorptionBuildupFactor, "buttonDataEnergyAbsorptionBuildupFactor", "Energy absorption buildup factor", 24, this.ButtonDataEnergyAbsorptionBuildupFactor_Click);
             SetMenuButton(this.buttonHomeCheckEntry, "buttonHomeCheckEntry", "CHECK", 40, this.ButtonHomeCheckEntry_Click);
             SetMenuButton(this.buttonHomeResetEntry, "buttonHomeResetEntry", "RESET", 40, this.ButtonHomeResetEntry_Click);
             // 
@@ -151,7 +151,7 @@ namespace Nowcasting
             this.panelHomeCompositionEntry.Controls.Add(this.buttonCompositionElement);
             this.panelHomeCompositionEntry.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelHomeCompositionEntry.Name = "panelHomeCompositionEntry";
-            this.panelHomeCompositionEntry.Size = new System.Drawing.Size(210, 78);
+            this.panelHomeCompositionEntry.Size = new System.Drawing.Size(210, 72);
             // 
             // panelHomeGraph
             // 
@@ -164,7 +164,7 @@ namespace Nowcasting
             this.panelHomeGraph.Controls.Add(this.buttonGraphCrossSections);
             this.panelHomeGraph.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelHomeGraph.Name = "panelHomeGraph";
-            this.panelHomeGraph.Size = new System.Drawing.Size(210, 182);
+            this.panelHomeGraph.Size = new System.Drawing.Size(210, 168);
             // 
             // panelHomeData
             // 
@@ -180,7 +180,7 @@ namespace Nowcasting
             this.panelHomeData.Controls.Add(this.buttonDataCrossSections);
             this.panelHomeData.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelHomeData.Name = "panelHomeData";
-            this.panelHomeData.Size = new System.Drawing.Size(210, 260);
+            this.panelHomeData.Size = new System.Drawing.Size(210, 240);
             // 
             // labelTitle
             // 
@@ -188,7 +188,7 @@ namespace Nowcasting
             this.labelTitle.Font = new System.Drawing.Font("Century Gothic", 14F, System.Drawing.FontStyle.Bold);
             this.labelTitle.ForeColor = System.Drawing.Color.Gainsboro;
             this.labelTitle.Name = "labelTitle";
-            this.labelTitle.Size = new System.Drawing.Size(210, 50);
+            this.labelTitle.Size = new System.Drawing.Size(210, 40);
             this.labelTitle.Text = "ObriTra";
             this.labelTitle.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
