@@ -12,7 +12,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
 {
     public enum SeriesChartType { Point, Line }
     public enum TickMarkStyle { InsideArea }
-    public enum MarkerStyle { None, Circle, Cross }
+    public enum MarkerStyle { Circle, Cross }
     public enum ChartImageFormat { EmfPlus }
     public enum PointSortOrder { Ascending }
 
@@ -28,7 +28,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         }
 
         public ChartAreaCollection ChartAreas { get; }
-        public SeriesCollection Series { get; } = new SeriesCollection();
+        public List<Series> Series { get; } = new List<Series>();
         public List<Legend> Legends { get; } = new List<Legend>();
         public DataManipulator DataManipulator { get; } = new DataManipulator();
 
@@ -82,19 +82,14 @@ namespace System.Windows.Forms.DataVisualization.Charting
         }
     }
 
-    public class SeriesCollection : List<Series>
-    {
-        public Series this[string name] => this.First(s => s.Name == name);
-    }
-
     /// <summary>
-    /// Sorts the points of a series.
+    /// Sorts the points of a series by X (the forms sort by "X" only).
     /// </summary>
     public class DataManipulator
     {
         public void Sort(PointSortOrder pointSortOrder, string sortBy, Series series)
         {
-            List<DataPoint> sorted = sortBy == "X" ? series.Points.OrderBy(p => p.XValue).ToList() : series.Points.OrderBy(p => p.YValues[0]).ToList();
+            List<DataPoint> sorted = series.Points.OrderBy(p => p.XValue).ToList();
             series.Points.Clear();
             series.Points.AddRange(sorted);
         }
