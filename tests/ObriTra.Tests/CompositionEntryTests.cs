@@ -52,6 +52,24 @@ namespace ObriTra.Tests
         }
 
         [Fact]
+        public void ElementEntryFromThePeriodicTable()
+        {
+            using (TheMainForm mainForm = new TheMainForm())
+            {
+                mainForm.Show();
+                FormsHelper.Handle(mainForm, "ButtonCompositionElement_Click");
+                Form elementForm = MyControlsChangeable.activeForm;
+                FormsHelper.Handle(elementForm, "ButtonElement82_Click");
+                FormsHelper.Find<TextBox>(elementForm, "textBoxElementDensity").Text = "11.35";
+                Assert.Equal(new[] { "Entry successful." }, FormsHelper.Answering(() => FormsHelper.Handle(elementForm, "ButtonElementEntry_Click")));
+                Assert.Equal("Lead", MyVariables.EntryNameForFile);
+                Assert.Equal(1.0, MyVariables.Entry[81]);
+                Assert.Equal(11.35, MyVariables.Density);
+                Assert.True(MyControlsChangeable.buttonHideGraph.Visible);
+            }
+        }
+
+        [Fact]
         public void MixtureEntryWithoutDensityDisablesDensityItems()
         {
             using (TheMainForm mainForm = new TheMainForm())
