@@ -33,7 +33,7 @@ namespace ObriTra
             // than drop to zero on the chart.
             for (int i = 0; i < MyVariables.EnergyList.Count; i++)
             {
-                // as the effective atomic number is not entered or interpolated, add zeroes where the material cross sections are not in the library or it is ignored
+                // an energy where the material's cross sections are not in the library gives zero, which is not plotted
                 
                 if(MyVariables.Zeff_Dir[i] != 0)
                 {

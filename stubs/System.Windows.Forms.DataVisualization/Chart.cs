@@ -61,7 +61,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             graphics.Clear(BackColor);
             foreach (ChartArea chartArea in ChartAreas)
             {
-                chartArea.Draw(graphics, Series.Where(s => s.ChartArea == chartArea.Name || ChartAreas.Count == 1).ToList());
+                chartArea.Draw(graphics, chartArea.SeriesInArea().ToList());
             }
         }
     }
