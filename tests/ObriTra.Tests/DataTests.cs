@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Nowcasting;
@@ -95,6 +96,33 @@ namespace ObriTra.Tests
                 Assert.Equal(Enumerable.Range(1, 100), edges.Rows.Cast<DataRow>().Select(r => (int)r[0]).Distinct().OrderBy(z => z));
                 FormsHelper.Handle(mainForm, "ButtonBackToHome_Click");
                 Assert.True(MyControlsChangeable.panelHideData.Visible);
+            }
+        }
+
+        [Fact]
+        public void TableIsCopiedAndExportedAsCsv()
+        {
+            using (TheMainForm mainForm = WaterEntered())
+            {
+                DataTable table = OpenTable(mainForm, "ButtonDataMassAttenuationCoefficient_Click");
+                Form dataForm = MyControlsChangeable.activeForm;
+                DataRow row = table.Rows.Cast<DataRow>().First(r => (double)r[1] == 100);
+                string[] header = table.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray();
+                Assert.Equal(MyVariables.MAC501[MyVariables.EnergyList.IndexOf(100)], double.Parse((string)row[7]), 4);
+
+                FormsHelper.Handle(dataForm, "ButtonDataTableCopy_Click");
+                // A row header cell, empty, begins each line.
+                string[] copied = Clipboard.GetText().Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Select(line => line.Trim('\t')).ToArray();
+                Assert.Equal(string.Join("\t", header), copied[0]);
+                Assert.Contains(string.Join("\t", row.ItemArray), copied);
+
+                string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+                List<string> messages = FormsHelper.Answering(() => FormsHelper.Handle(dataForm, "ButtonDataTableExportCSV_Click"), FormsHelper.SaveIn(folder));
+                Assert.Equal(new[] { "Data exported successfully." }, messages);
+                string[] csv = File.ReadAllLines(Directory.GetFiles(folder, "*.csv").Single());
+                Directory.Delete(folder, true);
+                Assert.Equal(string.Join(",", header) + ",", csv[0]);
+                Assert.Contains(string.Join(",", row.ItemArray) + ",", csv);
             }
         }
 

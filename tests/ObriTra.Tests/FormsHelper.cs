@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -37,8 +38,22 @@ namespace ObriTra.Tests
         }
 
         /// <summary>
+        /// Answers a save dialog: the file name it offers, in the given folder.
+        /// </summary>
+        public static Action<Form> SaveIn(string folder)
+        {
+            return dialog =>
+            {
+                ComboBox fileName = dialog.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                fileName.Text = Path.Combine(folder, fileName.Text);
+                ((Button)dialog.AcceptButton).PerformClick();
+            };
+        }
+
+        /// <summary>
         /// Runs an action and closes every message box it opens; returns their texts. Other forms
-        /// that open modally (dialogs) are passed to answerDialog.
+        /// that open modally (dialogs, and the save dialog that Mono shows as a form) are passed
+        /// to answerDialog.
         /// </summary>
         public static List<string> Answering(Action action, Action<Form> answerDialog = null)
         {
@@ -50,9 +65,10 @@ namespace ObriTra.Tests
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (before.Contains(form) || !form.Modal) continue;
-                    if (form.GetType().Assembly == typeof(Form).Assembly)
+                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (text != null)
                     {
-                        messages.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
+                        messages.Add((string)text.GetValue(form));
                         form.Close();
                     }
                     else if (answerDialog != null)

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -79,32 +80,24 @@ namespace ObriTra.Tests
         }
 
         [Fact]
-        public void StandInDrawsEachPointWherePixelPositionToValueReadsItBack()
+        public void ChartIsExportedAsAnImage()
         {
-            using (Chart chart = new Chart { Size = new Size(400, 300), BackColor = Color.Black })
+            using (TheMainForm mainForm = new TheMainForm())
             {
-                ChartArea area = new ChartArea { Name = "A" };
-                area.AxisX.IsLogarithmic = true;
-                area.AxisX.Minimum = 1;
-                area.AxisX.Maximum = 1000;
-                area.AxisY.Minimum = 0;
-                area.AxisY.Maximum = 10;
-                chart.ChartAreas.Add(area);
-                Series series = new Series { ChartArea = "A", ChartType = SeriesChartType.Point, Color = Color.Red, Name = "" };
-                series.Points.AddXY(100, 2.5);
-                chart.Series.Add(series);
+                mainForm.Show();
+                MyMethodsChemicalParse.TextboxCompoundParse("H2O");
+                FormsHelper.Answering(() => MyMethodsCompositionEntry.CompositionEntry_CompoundsAndMixtures("1"));
+                Chart chart = OpenChart(mainForm, "ButtonGraphMassAttenuationCoefficient_Click");
 
-                string file = Path.GetTempFileName();
-                chart.SaveImage(file, ChartImageFormat.EmfPlus);
-                using (Bitmap bitmap = new Bitmap(file))
+                string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+                List<string> messages = FormsHelper.Answering(() => FormsHelper.Handle(MyControlsChangeable.activeForm, "ButtonGraphMassAttenuationCoefficientExportChart_Click"), FormsHelper.SaveIn(folder));
+                Assert.Equal(new[] { MyMessages.Message_ChartExport_emfDescription }, messages);
+                using (Bitmap bitmap = new Bitmap(Directory.GetFiles(folder).Single()))
                 {
-                    var red = Enumerable.Range(0, bitmap.Width).SelectMany(x => Enumerable.Range(0, bitmap.Height).Select(y => new Point(x, y)))
-                        .Where(p => bitmap.GetPixel(p.X, p.Y).ToArgb() == Color.Red.ToArgb()).ToList();
-                    double x = red.Average(p => p.X), y = red.Average(p => p.Y);
-                    Assert.Equal(2.0, area.AxisX.PixelPositionToValue(x), 1);
-                    Assert.Equal(2.5, area.AxisY.PixelPositionToValue(y), 1);
+                    Assert.Equal(chart.Size, bitmap.Size);
+                    Assert.True(Enumerable.Range(0, bitmap.Width).Select(x => bitmap.GetPixel(x, bitmap.Height / 2)).Distinct().Count() > 1);
                 }
-                File.Delete(file);
+                Directory.Delete(folder, true);
             }
         }
     }
