@@ -73,7 +73,7 @@ public static double[] LinearImplement(double[] x, double[] y, double[] xE)
                     }                            
                 else                             
         // LogLog                                 
-      yLnLnLusIntEnergy[i] = LogLogFormula(x[upperBracketIndex], x[upperBracketIndex + 1], y[upperBracketIndex], y[upperBracketIndex + 1], xE[i]);                     
+      yLnLnLusIntEnergy[i] = LogLogFormula(x[lowerBracketIndex], x[upperBracketIndex], y[lowerBracketIndex], y[upperBracketIndex], xE[i]);                     
                 }
                        
             else                             
