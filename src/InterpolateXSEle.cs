@@ -27,9 +27,9 @@ namespace ObriTra
             // with an out-of-range read partway through, and XSEle is left only partly rebuilt.
             for (int j = 0; j < MyVariables.EnergyList.Count; j++)
             {
-                // num restarts at zero for each energy. When no slot has a positive Entry, the
+                // sum restarts at zero for each energy. When no slot has a positive Entry, the
                 // value stored for that energy is 0.0 rather than being left out.
-                double num = 0.0;
+                double sum = 0.0;
                 // Entry decides whether an element counts, not fizi. A slot whose Entry is zero or
                 // negative is skipped even when its fizi is nonzero, and its arrays are never
                 // read, so they do not need to be filled. A slot with a positive Entry and a zero
@@ -40,410 +40,410 @@ namespace ObriTra
                     // slot 0 uses the _001 class and slot 99 uses the _100 class. Keep this offset
                     // when adding or moving a slot. The five arrays are added first and the total
                     // is scaled once by the weight. For example, values at j of 0.4, 0.1, 0.5, 0.7
-                    // and 0.3 sum to 2.0, and with fizi[0] = 0.25 this slot adds 0.5 to num.
-                    num += ((InterpolateEPICS2017_001.XSINT502[j] + InterpolateEPICS2017_001.XSINT504[j] + InterpolateEPICS2017_001.XSINT515[j] + InterpolateEPICS2017_001.XSINT517[j] + InterpolateEPICS2017_001.XSINT522[j]) * MyVariables.fizi[0]);
+                    // and 0.3 sum to 2.0, and with fizi[0] = 0.25 this slot adds 0.5 to sum.
+                    sum += ((InterpolateEPICS2017_001.XSINT502[j] + InterpolateEPICS2017_001.XSINT504[j] + InterpolateEPICS2017_001.XSINT515[j] + InterpolateEPICS2017_001.XSINT517[j] + InterpolateEPICS2017_001.XSINT522[j]) * MyVariables.fizi[0]);
                 }
                 if (MyVariables.Entry[1] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_002.XSINT502[j] + InterpolateEPICS2017_002.XSINT504[j] + InterpolateEPICS2017_002.XSINT515[j] + InterpolateEPICS2017_002.XSINT517[j] + InterpolateEPICS2017_002.XSINT522[j]) * MyVariables.fizi[1]);
+                    sum += ((InterpolateEPICS2017_002.XSINT502[j] + InterpolateEPICS2017_002.XSINT504[j] + InterpolateEPICS2017_002.XSINT515[j] + InterpolateEPICS2017_002.XSINT517[j] + InterpolateEPICS2017_002.XSINT522[j]) * MyVariables.fizi[1]);
                 }
                 if (MyVariables.Entry[2] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_003.XSINT502[j] + InterpolateEPICS2017_003.XSINT504[j] + InterpolateEPICS2017_003.XSINT515[j] + InterpolateEPICS2017_003.XSINT517[j] + InterpolateEPICS2017_003.XSINT522[j]) * MyVariables.fizi[2]);
+                    sum += ((InterpolateEPICS2017_003.XSINT502[j] + InterpolateEPICS2017_003.XSINT504[j] + InterpolateEPICS2017_003.XSINT515[j] + InterpolateEPICS2017_003.XSINT517[j] + InterpolateEPICS2017_003.XSINT522[j]) * MyVariables.fizi[2]);
                 }
                 if (MyVariables.Entry[3] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_004.XSINT502[j] + InterpolateEPICS2017_004.XSINT504[j] + InterpolateEPICS2017_004.XSINT515[j] + InterpolateEPICS2017_004.XSINT517[j] + InterpolateEPICS2017_004.XSINT522[j]) * MyVariables.fizi[3]);
+                    sum += ((InterpolateEPICS2017_004.XSINT502[j] + InterpolateEPICS2017_004.XSINT504[j] + InterpolateEPICS2017_004.XSINT515[j] + InterpolateEPICS2017_004.XSINT517[j] + InterpolateEPICS2017_004.XSINT522[j]) * MyVariables.fizi[3]);
                 }
                 if (MyVariables.Entry[4] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_005.XSINT502[j] + InterpolateEPICS2017_005.XSINT504[j] + InterpolateEPICS2017_005.XSINT515[j] + InterpolateEPICS2017_005.XSINT517[j] + InterpolateEPICS2017_005.XSINT522[j]) * MyVariables.fizi[4]);
+                    sum += ((InterpolateEPICS2017_005.XSINT502[j] + InterpolateEPICS2017_005.XSINT504[j] + InterpolateEPICS2017_005.XSINT515[j] + InterpolateEPICS2017_005.XSINT517[j] + InterpolateEPICS2017_005.XSINT522[j]) * MyVariables.fizi[4]);
                 }
                 if (MyVariables.Entry[5] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_006.XSINT502[j] + InterpolateEPICS2017_006.XSINT504[j] + InterpolateEPICS2017_006.XSINT515[j] + InterpolateEPICS2017_006.XSINT517[j] + InterpolateEPICS2017_006.XSINT522[j]) * MyVariables.fizi[5]);
+                    sum += ((InterpolateEPICS2017_006.XSINT502[j] + InterpolateEPICS2017_006.XSINT504[j] + InterpolateEPICS2017_006.XSINT515[j] + InterpolateEPICS2017_006.XSINT517[j] + InterpolateEPICS2017_006.XSINT522[j]) * MyVariables.fizi[5]);
                 }
                 if (MyVariables.Entry[6] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_007.XSINT502[j] + InterpolateEPICS2017_007.XSINT504[j] + InterpolateEPICS2017_007.XSINT515[j] + InterpolateEPICS2017_007.XSINT517[j] + InterpolateEPICS2017_007.XSINT522[j]) * MyVariables.fizi[6]);
+                    sum += ((InterpolateEPICS2017_007.XSINT502[j] + InterpolateEPICS2017_007.XSINT504[j] + InterpolateEPICS2017_007.XSINT515[j] + InterpolateEPICS2017_007.XSINT517[j] + InterpolateEPICS2017_007.XSINT522[j]) * MyVariables.fizi[6]);
                 }
                 if (MyVariables.Entry[7] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_008.XSINT502[j] + InterpolateEPICS2017_008.XSINT504[j] + InterpolateEPICS2017_008.XSINT515[j] + InterpolateEPICS2017_008.XSINT517[j] + InterpolateEPICS2017_008.XSINT522[j]) * MyVariables.fizi[7]);
+                    sum += ((InterpolateEPICS2017_008.XSINT502[j] + InterpolateEPICS2017_008.XSINT504[j] + InterpolateEPICS2017_008.XSINT515[j] + InterpolateEPICS2017_008.XSINT517[j] + InterpolateEPICS2017_008.XSINT522[j]) * MyVariables.fizi[7]);
                 }
                 if (MyVariables.Entry[8] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_009.XSINT502[j] + InterpolateEPICS2017_009.XSINT504[j] + InterpolateEPICS2017_009.XSINT515[j] + InterpolateEPICS2017_009.XSINT517[j] + InterpolateEPICS2017_009.XSINT522[j]) * MyVariables.fizi[8]);
+                    sum += ((InterpolateEPICS2017_009.XSINT502[j] + InterpolateEPICS2017_009.XSINT504[j] + InterpolateEPICS2017_009.XSINT515[j] + InterpolateEPICS2017_009.XSINT517[j] + InterpolateEPICS2017_009.XSINT522[j]) * MyVariables.fizi[8]);
                 }
                 if (MyVariables.Entry[9] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_010.XSINT502[j] + InterpolateEPICS2017_010.XSINT504[j] + InterpolateEPICS2017_010.XSINT515[j] + InterpolateEPICS2017_010.XSINT517[j] + InterpolateEPICS2017_010.XSINT522[j]) * MyVariables.fizi[9]);
+                    sum += ((InterpolateEPICS2017_010.XSINT502[j] + InterpolateEPICS2017_010.XSINT504[j] + InterpolateEPICS2017_010.XSINT515[j] + InterpolateEPICS2017_010.XSINT517[j] + InterpolateEPICS2017_010.XSINT522[j]) * MyVariables.fizi[9]);
                 }
                 if (MyVariables.Entry[10] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_011.XSINT502[j] + InterpolateEPICS2017_011.XSINT504[j] + InterpolateEPICS2017_011.XSINT515[j] + InterpolateEPICS2017_011.XSINT517[j] + InterpolateEPICS2017_011.XSINT522[j]) * MyVariables.fizi[10]);
+                    sum += ((InterpolateEPICS2017_011.XSINT502[j] + InterpolateEPICS2017_011.XSINT504[j] + InterpolateEPICS2017_011.XSINT515[j] + InterpolateEPICS2017_011.XSINT517[j] + InterpolateEPICS2017_011.XSINT522[j]) * MyVariables.fizi[10]);
                 }
                 if (MyVariables.Entry[11] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_012.XSINT502[j] + InterpolateEPICS2017_012.XSINT504[j] + InterpolateEPICS2017_012.XSINT515[j] + InterpolateEPICS2017_012.XSINT517[j] + InterpolateEPICS2017_012.XSINT522[j]) * MyVariables.fizi[11]);
+                    sum += ((InterpolateEPICS2017_012.XSINT502[j] + InterpolateEPICS2017_012.XSINT504[j] + InterpolateEPICS2017_012.XSINT515[j] + InterpolateEPICS2017_012.XSINT517[j] + InterpolateEPICS2017_012.XSINT522[j]) * MyVariables.fizi[11]);
                 }
                 if (MyVariables.Entry[12] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_013.XSINT502[j] + InterpolateEPICS2017_013.XSINT504[j] + InterpolateEPICS2017_013.XSINT515[j] + InterpolateEPICS2017_013.XSINT517[j] + InterpolateEPICS2017_013.XSINT522[j]) * MyVariables.fizi[12]);
+                    sum += ((InterpolateEPICS2017_013.XSINT502[j] + InterpolateEPICS2017_013.XSINT504[j] + InterpolateEPICS2017_013.XSINT515[j] + InterpolateEPICS2017_013.XSINT517[j] + InterpolateEPICS2017_013.XSINT522[j]) * MyVariables.fizi[12]);
                 }
                 if (MyVariables.Entry[13] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_014.XSINT502[j] + InterpolateEPICS2017_014.XSINT504[j] + InterpolateEPICS2017_014.XSINT515[j] + InterpolateEPICS2017_014.XSINT517[j] + InterpolateEPICS2017_014.XSINT522[j]) * MyVariables.fizi[13]);
+                    sum += ((InterpolateEPICS2017_014.XSINT502[j] + InterpolateEPICS2017_014.XSINT504[j] + InterpolateEPICS2017_014.XSINT515[j] + InterpolateEPICS2017_014.XSINT517[j] + InterpolateEPICS2017_014.XSINT522[j]) * MyVariables.fizi[13]);
                 }
                 if (MyVariables.Entry[14] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_015.XSINT502[j] + InterpolateEPICS2017_015.XSINT504[j] + InterpolateEPICS2017_015.XSINT515[j] + InterpolateEPICS2017_015.XSINT517[j] + InterpolateEPICS2017_015.XSINT522[j]) * MyVariables.fizi[14]);
+                    sum += ((InterpolateEPICS2017_015.XSINT502[j] + InterpolateEPICS2017_015.XSINT504[j] + InterpolateEPICS2017_015.XSINT515[j] + InterpolateEPICS2017_015.XSINT517[j] + InterpolateEPICS2017_015.XSINT522[j]) * MyVariables.fizi[14]);
                 }
                 if (MyVariables.Entry[15] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_016.XSINT502[j] + InterpolateEPICS2017_016.XSINT504[j] + InterpolateEPICS2017_016.XSINT515[j] + InterpolateEPICS2017_016.XSINT517[j] + InterpolateEPICS2017_016.XSINT522[j]) * MyVariables.fizi[15]);
+                    sum += ((InterpolateEPICS2017_016.XSINT502[j] + InterpolateEPICS2017_016.XSINT504[j] + InterpolateEPICS2017_016.XSINT515[j] + InterpolateEPICS2017_016.XSINT517[j] + InterpolateEPICS2017_016.XSINT522[j]) * MyVariables.fizi[15]);
                 }
                 if (MyVariables.Entry[16] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_017.XSINT502[j] + InterpolateEPICS2017_017.XSINT504[j] + InterpolateEPICS2017_017.XSINT515[j] + InterpolateEPICS2017_017.XSINT517[j] + InterpolateEPICS2017_017.XSINT522[j]) * MyVariables.fizi[16]);
+                    sum += ((InterpolateEPICS2017_017.XSINT502[j] + InterpolateEPICS2017_017.XSINT504[j] + InterpolateEPICS2017_017.XSINT515[j] + InterpolateEPICS2017_017.XSINT517[j] + InterpolateEPICS2017_017.XSINT522[j]) * MyVariables.fizi[16]);
                 }
                 if (MyVariables.Entry[17] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_018.XSINT502[j] + InterpolateEPICS2017_018.XSINT504[j] + InterpolateEPICS2017_018.XSINT515[j] + InterpolateEPICS2017_018.XSINT517[j] + InterpolateEPICS2017_018.XSINT522[j]) * MyVariables.fizi[17]);
+                    sum += ((InterpolateEPICS2017_018.XSINT502[j] + InterpolateEPICS2017_018.XSINT504[j] + InterpolateEPICS2017_018.XSINT515[j] + InterpolateEPICS2017_018.XSINT517[j] + InterpolateEPICS2017_018.XSINT522[j]) * MyVariables.fizi[17]);
                 }
                 if (MyVariables.Entry[18] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_019.XSINT502[j] + InterpolateEPICS2017_019.XSINT504[j] + InterpolateEPICS2017_019.XSINT515[j] + InterpolateEPICS2017_019.XSINT517[j] + InterpolateEPICS2017_019.XSINT522[j]) * MyVariables.fizi[18]);
+                    sum += ((InterpolateEPICS2017_019.XSINT502[j] + InterpolateEPICS2017_019.XSINT504[j] + InterpolateEPICS2017_019.XSINT515[j] + InterpolateEPICS2017_019.XSINT517[j] + InterpolateEPICS2017_019.XSINT522[j]) * MyVariables.fizi[18]);
                 }
                 if (MyVariables.Entry[19] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_020.XSINT502[j] + InterpolateEPICS2017_020.XSINT504[j] + InterpolateEPICS2017_020.XSINT515[j] + InterpolateEPICS2017_020.XSINT517[j] + InterpolateEPICS2017_020.XSINT522[j]) * MyVariables.fizi[19]);
+                    sum += ((InterpolateEPICS2017_020.XSINT502[j] + InterpolateEPICS2017_020.XSINT504[j] + InterpolateEPICS2017_020.XSINT515[j] + InterpolateEPICS2017_020.XSINT517[j] + InterpolateEPICS2017_020.XSINT522[j]) * MyVariables.fizi[19]);
                 }
                 if (MyVariables.Entry[20] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_021.XSINT502[j] + InterpolateEPICS2017_021.XSINT504[j] + InterpolateEPICS2017_021.XSINT515[j] + InterpolateEPICS2017_021.XSINT517[j] + InterpolateEPICS2017_021.XSINT522[j]) * MyVariables.fizi[20]);
+                    sum += ((InterpolateEPICS2017_021.XSINT502[j] + InterpolateEPICS2017_021.XSINT504[j] + InterpolateEPICS2017_021.XSINT515[j] + InterpolateEPICS2017_021.XSINT517[j] + InterpolateEPICS2017_021.XSINT522[j]) * MyVariables.fizi[20]);
                 }
                 if (MyVariables.Entry[21] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_022.XSINT502[j] + InterpolateEPICS2017_022.XSINT504[j] + InterpolateEPICS2017_022.XSINT515[j] + InterpolateEPICS2017_022.XSINT517[j] + InterpolateEPICS2017_022.XSINT522[j]) * MyVariables.fizi[21]);
+                    sum += ((InterpolateEPICS2017_022.XSINT502[j] + InterpolateEPICS2017_022.XSINT504[j] + InterpolateEPICS2017_022.XSINT515[j] + InterpolateEPICS2017_022.XSINT517[j] + InterpolateEPICS2017_022.XSINT522[j]) * MyVariables.fizi[21]);
                 }
                 if (MyVariables.Entry[22] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_023.XSINT502[j] + InterpolateEPICS2017_023.XSINT504[j] + InterpolateEPICS2017_023.XSINT515[j] + InterpolateEPICS2017_023.XSINT517[j] + InterpolateEPICS2017_023.XSINT522[j]) * MyVariables.fizi[22]);
+                    sum += ((InterpolateEPICS2017_023.XSINT502[j] + InterpolateEPICS2017_023.XSINT504[j] + InterpolateEPICS2017_023.XSINT515[j] + InterpolateEPICS2017_023.XSINT517[j] + InterpolateEPICS2017_023.XSINT522[j]) * MyVariables.fizi[22]);
                 }
                 if (MyVariables.Entry[23] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_024.XSINT502[j] + InterpolateEPICS2017_024.XSINT504[j] + InterpolateEPICS2017_024.XSINT515[j] + InterpolateEPICS2017_024.XSINT517[j] + InterpolateEPICS2017_024.XSINT522[j]) * MyVariables.fizi[23]);
+                    sum += ((InterpolateEPICS2017_024.XSINT502[j] + InterpolateEPICS2017_024.XSINT504[j] + InterpolateEPICS2017_024.XSINT515[j] + InterpolateEPICS2017_024.XSINT517[j] + InterpolateEPICS2017_024.XSINT522[j]) * MyVariables.fizi[23]);
                 }
                 if (MyVariables.Entry[24] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_025.XSINT502[j] + InterpolateEPICS2017_025.XSINT504[j] + InterpolateEPICS2017_025.XSINT515[j] + InterpolateEPICS2017_025.XSINT517[j] + InterpolateEPICS2017_025.XSINT522[j]) * MyVariables.fizi[24]);
+                    sum += ((InterpolateEPICS2017_025.XSINT502[j] + InterpolateEPICS2017_025.XSINT504[j] + InterpolateEPICS2017_025.XSINT515[j] + InterpolateEPICS2017_025.XSINT517[j] + InterpolateEPICS2017_025.XSINT522[j]) * MyVariables.fizi[24]);
                 }
                 if (MyVariables.Entry[25] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_026.XSINT502[j] + InterpolateEPICS2017_026.XSINT504[j] + InterpolateEPICS2017_026.XSINT515[j] + InterpolateEPICS2017_026.XSINT517[j] + InterpolateEPICS2017_026.XSINT522[j]) * MyVariables.fizi[25]);
+                    sum += ((InterpolateEPICS2017_026.XSINT502[j] + InterpolateEPICS2017_026.XSINT504[j] + InterpolateEPICS2017_026.XSINT515[j] + InterpolateEPICS2017_026.XSINT517[j] + InterpolateEPICS2017_026.XSINT522[j]) * MyVariables.fizi[25]);
                 }
                 if (MyVariables.Entry[26] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_027.XSINT502[j] + InterpolateEPICS2017_027.XSINT504[j] + InterpolateEPICS2017_027.XSINT515[j] + InterpolateEPICS2017_027.XSINT517[j] + InterpolateEPICS2017_027.XSINT522[j]) * MyVariables.fizi[26]);
+                    sum += ((InterpolateEPICS2017_027.XSINT502[j] + InterpolateEPICS2017_027.XSINT504[j] + InterpolateEPICS2017_027.XSINT515[j] + InterpolateEPICS2017_027.XSINT517[j] + InterpolateEPICS2017_027.XSINT522[j]) * MyVariables.fizi[26]);
                 }
                 if (MyVariables.Entry[27] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_028.XSINT502[j] + InterpolateEPICS2017_028.XSINT504[j] + InterpolateEPICS2017_028.XSINT515[j] + InterpolateEPICS2017_028.XSINT517[j] + InterpolateEPICS2017_028.XSINT522[j]) * MyVariables.fizi[27]);
+                    sum += ((InterpolateEPICS2017_028.XSINT502[j] + InterpolateEPICS2017_028.XSINT504[j] + InterpolateEPICS2017_028.XSINT515[j] + InterpolateEPICS2017_028.XSINT517[j] + InterpolateEPICS2017_028.XSINT522[j]) * MyVariables.fizi[27]);
                 }
                 if (MyVariables.Entry[28] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_029.XSINT502[j] + InterpolateEPICS2017_029.XSINT504[j] + InterpolateEPICS2017_029.XSINT515[j] + InterpolateEPICS2017_029.XSINT517[j] + InterpolateEPICS2017_029.XSINT522[j]) * MyVariables.fizi[28]);
+                    sum += ((InterpolateEPICS2017_029.XSINT502[j] + InterpolateEPICS2017_029.XSINT504[j] + InterpolateEPICS2017_029.XSINT515[j] + InterpolateEPICS2017_029.XSINT517[j] + InterpolateEPICS2017_029.XSINT522[j]) * MyVariables.fizi[28]);
                 }
                 if (MyVariables.Entry[29] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_030.XSINT502[j] + InterpolateEPICS2017_030.XSINT504[j] + InterpolateEPICS2017_030.XSINT515[j] + InterpolateEPICS2017_030.XSINT517[j] + InterpolateEPICS2017_030.XSINT522[j]) * MyVariables.fizi[29]);
+                    sum += ((InterpolateEPICS2017_030.XSINT502[j] + InterpolateEPICS2017_030.XSINT504[j] + InterpolateEPICS2017_030.XSINT515[j] + InterpolateEPICS2017_030.XSINT517[j] + InterpolateEPICS2017_030.XSINT522[j]) * MyVariables.fizi[29]);
                 }
                 if (MyVariables.Entry[30] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_031.XSINT502[j] + InterpolateEPICS2017_031.XSINT504[j] + InterpolateEPICS2017_031.XSINT515[j] + InterpolateEPICS2017_031.XSINT517[j] + InterpolateEPICS2017_031.XSINT522[j]) * MyVariables.fizi[30]);
+                    sum += ((InterpolateEPICS2017_031.XSINT502[j] + InterpolateEPICS2017_031.XSINT504[j] + InterpolateEPICS2017_031.XSINT515[j] + InterpolateEPICS2017_031.XSINT517[j] + InterpolateEPICS2017_031.XSINT522[j]) * MyVariables.fizi[30]);
                 }
                 if (MyVariables.Entry[31] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_032.XSINT502[j] + InterpolateEPICS2017_032.XSINT504[j] + InterpolateEPICS2017_032.XSINT515[j] + InterpolateEPICS2017_032.XSINT517[j] + InterpolateEPICS2017_032.XSINT522[j]) * MyVariables.fizi[31]);
+                    sum += ((InterpolateEPICS2017_032.XSINT502[j] + InterpolateEPICS2017_032.XSINT504[j] + InterpolateEPICS2017_032.XSINT515[j] + InterpolateEPICS2017_032.XSINT517[j] + InterpolateEPICS2017_032.XSINT522[j]) * MyVariables.fizi[31]);
                 }
                 if (MyVariables.Entry[32] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_033.XSINT502[j] + InterpolateEPICS2017_033.XSINT504[j] + InterpolateEPICS2017_033.XSINT515[j] + InterpolateEPICS2017_033.XSINT517[j] + InterpolateEPICS2017_033.XSINT522[j]) * MyVariables.fizi[32]);
+                    sum += ((InterpolateEPICS2017_033.XSINT502[j] + InterpolateEPICS2017_033.XSINT504[j] + InterpolateEPICS2017_033.XSINT515[j] + InterpolateEPICS2017_033.XSINT517[j] + InterpolateEPICS2017_033.XSINT522[j]) * MyVariables.fizi[32]);
                 }
                 if (MyVariables.Entry[33] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_034.XSINT502[j] + InterpolateEPICS2017_034.XSINT504[j] + InterpolateEPICS2017_034.XSINT515[j] + InterpolateEPICS2017_034.XSINT517[j] + InterpolateEPICS2017_034.XSINT522[j]) * MyVariables.fizi[33]);
+                    sum += ((InterpolateEPICS2017_034.XSINT502[j] + InterpolateEPICS2017_034.XSINT504[j] + InterpolateEPICS2017_034.XSINT515[j] + InterpolateEPICS2017_034.XSINT517[j] + InterpolateEPICS2017_034.XSINT522[j]) * MyVariables.fizi[33]);
                 }
                 if (MyVariables.Entry[34] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_035.XSINT502[j] + InterpolateEPICS2017_035.XSINT504[j] + InterpolateEPICS2017_035.XSINT515[j] + InterpolateEPICS2017_035.XSINT517[j] + InterpolateEPICS2017_035.XSINT522[j]) * MyVariables.fizi[34]);
+                    sum += ((InterpolateEPICS2017_035.XSINT502[j] + InterpolateEPICS2017_035.XSINT504[j] + InterpolateEPICS2017_035.XSINT515[j] + InterpolateEPICS2017_035.XSINT517[j] + InterpolateEPICS2017_035.XSINT522[j]) * MyVariables.fizi[34]);
                 }
                 if (MyVariables.Entry[35] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_036.XSINT502[j] + InterpolateEPICS2017_036.XSINT504[j] + InterpolateEPICS2017_036.XSINT515[j] + InterpolateEPICS2017_036.XSINT517[j] + InterpolateEPICS2017_036.XSINT522[j]) * MyVariables.fizi[35]);
+                    sum += ((InterpolateEPICS2017_036.XSINT502[j] + InterpolateEPICS2017_036.XSINT504[j] + InterpolateEPICS2017_036.XSINT515[j] + InterpolateEPICS2017_036.XSINT517[j] + InterpolateEPICS2017_036.XSINT522[j]) * MyVariables.fizi[35]);
                 }
                 if (MyVariables.Entry[36] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_037.XSINT502[j] + InterpolateEPICS2017_037.XSINT504[j] + InterpolateEPICS2017_037.XSINT515[j] + InterpolateEPICS2017_037.XSINT517[j] + InterpolateEPICS2017_037.XSINT522[j]) * MyVariables.fizi[36]);
+                    sum += ((InterpolateEPICS2017_037.XSINT502[j] + InterpolateEPICS2017_037.XSINT504[j] + InterpolateEPICS2017_037.XSINT515[j] + InterpolateEPICS2017_037.XSINT517[j] + InterpolateEPICS2017_037.XSINT522[j]) * MyVariables.fizi[36]);
                 }
                 if (MyVariables.Entry[37] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_038.XSINT502[j] + InterpolateEPICS2017_038.XSINT504[j] + InterpolateEPICS2017_038.XSINT515[j] + InterpolateEPICS2017_038.XSINT517[j] + InterpolateEPICS2017_038.XSINT522[j]) * MyVariables.fizi[37]);
+                    sum += ((InterpolateEPICS2017_038.XSINT502[j] + InterpolateEPICS2017_038.XSINT504[j] + InterpolateEPICS2017_038.XSINT515[j] + InterpolateEPICS2017_038.XSINT517[j] + InterpolateEPICS2017_038.XSINT522[j]) * MyVariables.fizi[37]);
                 }
                 if (MyVariables.Entry[38] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_039.XSINT502[j] + InterpolateEPICS2017_039.XSINT504[j] + InterpolateEPICS2017_039.XSINT515[j] + InterpolateEPICS2017_039.XSINT517[j] + InterpolateEPICS2017_039.XSINT522[j]) * MyVariables.fizi[38]);
+                    sum += ((InterpolateEPICS2017_039.XSINT502[j] + InterpolateEPICS2017_039.XSINT504[j] + InterpolateEPICS2017_039.XSINT515[j] + InterpolateEPICS2017_039.XSINT517[j] + InterpolateEPICS2017_039.XSINT522[j]) * MyVariables.fizi[38]);
                 }
                 if (MyVariables.Entry[39] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_040.XSINT502[j] + InterpolateEPICS2017_040.XSINT504[j] + InterpolateEPICS2017_040.XSINT515[j] + InterpolateEPICS2017_040.XSINT517[j] + InterpolateEPICS2017_040.XSINT522[j]) * MyVariables.fizi[39]);
+                    sum += ((InterpolateEPICS2017_040.XSINT502[j] + InterpolateEPICS2017_040.XSINT504[j] + InterpolateEPICS2017_040.XSINT515[j] + InterpolateEPICS2017_040.XSINT517[j] + InterpolateEPICS2017_040.XSINT522[j]) * MyVariables.fizi[39]);
                 }
                 if (MyVariables.Entry[40] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_041.XSINT502[j] + InterpolateEPICS2017_041.XSINT504[j] + InterpolateEPICS2017_041.XSINT515[j] + InterpolateEPICS2017_041.XSINT517[j] + InterpolateEPICS2017_041.XSINT522[j]) * MyVariables.fizi[40]);
+                    sum += ((InterpolateEPICS2017_041.XSINT502[j] + InterpolateEPICS2017_041.XSINT504[j] + InterpolateEPICS2017_041.XSINT515[j] + InterpolateEPICS2017_041.XSINT517[j] + InterpolateEPICS2017_041.XSINT522[j]) * MyVariables.fizi[40]);
                 }
                 if (MyVariables.Entry[41] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_042.XSINT502[j] + InterpolateEPICS2017_042.XSINT504[j] + InterpolateEPICS2017_042.XSINT515[j] + InterpolateEPICS2017_042.XSINT517[j] + InterpolateEPICS2017_042.XSINT522[j]) * MyVariables.fizi[41]);
+                    sum += ((InterpolateEPICS2017_042.XSINT502[j] + InterpolateEPICS2017_042.XSINT504[j] + InterpolateEPICS2017_042.XSINT515[j] + InterpolateEPICS2017_042.XSINT517[j] + InterpolateEPICS2017_042.XSINT522[j]) * MyVariables.fizi[41]);
                 }
                 if (MyVariables.Entry[42] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_043.XSINT502[j] + InterpolateEPICS2017_043.XSINT504[j] + InterpolateEPICS2017_043.XSINT515[j] + InterpolateEPICS2017_043.XSINT517[j] + InterpolateEPICS2017_043.XSINT522[j]) * MyVariables.fizi[42]);
+                    sum += ((InterpolateEPICS2017_043.XSINT502[j] + InterpolateEPICS2017_043.XSINT504[j] + InterpolateEPICS2017_043.XSINT515[j] + InterpolateEPICS2017_043.XSINT517[j] + InterpolateEPICS2017_043.XSINT522[j]) * MyVariables.fizi[42]);
                 }
                 if (MyVariables.Entry[43] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_044.XSINT502[j] + InterpolateEPICS2017_044.XSINT504[j] + InterpolateEPICS2017_044.XSINT515[j] + InterpolateEPICS2017_044.XSINT517[j] + InterpolateEPICS2017_044.XSINT522[j]) * MyVariables.fizi[43]);
+                    sum += ((InterpolateEPICS2017_044.XSINT502[j] + InterpolateEPICS2017_044.XSINT504[j] + InterpolateEPICS2017_044.XSINT515[j] + InterpolateEPICS2017_044.XSINT517[j] + InterpolateEPICS2017_044.XSINT522[j]) * MyVariables.fizi[43]);
                 }
                 if (MyVariables.Entry[44] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_045.XSINT502[j] + InterpolateEPICS2017_045.XSINT504[j] + InterpolateEPICS2017_045.XSINT515[j] + InterpolateEPICS2017_045.XSINT517[j] + InterpolateEPICS2017_045.XSINT522[j]) * MyVariables.fizi[44]);
+                    sum += ((InterpolateEPICS2017_045.XSINT502[j] + InterpolateEPICS2017_045.XSINT504[j] + InterpolateEPICS2017_045.XSINT515[j] + InterpolateEPICS2017_045.XSINT517[j] + InterpolateEPICS2017_045.XSINT522[j]) * MyVariables.fizi[44]);
                 }
                 if (MyVariables.Entry[45] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_046.XSINT502[j] + InterpolateEPICS2017_046.XSINT504[j] + InterpolateEPICS2017_046.XSINT515[j] + InterpolateEPICS2017_046.XSINT517[j] + InterpolateEPICS2017_046.XSINT522[j]) * MyVariables.fizi[45]);
+                    sum += ((InterpolateEPICS2017_046.XSINT502[j] + InterpolateEPICS2017_046.XSINT504[j] + InterpolateEPICS2017_046.XSINT515[j] + InterpolateEPICS2017_046.XSINT517[j] + InterpolateEPICS2017_046.XSINT522[j]) * MyVariables.fizi[45]);
                 }
                 if (MyVariables.Entry[46] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_047.XSINT502[j] + InterpolateEPICS2017_047.XSINT504[j] + InterpolateEPICS2017_047.XSINT515[j] + InterpolateEPICS2017_047.XSINT517[j] + InterpolateEPICS2017_047.XSINT522[j]) * MyVariables.fizi[46]);
+                    sum += ((InterpolateEPICS2017_047.XSINT502[j] + InterpolateEPICS2017_047.XSINT504[j] + InterpolateEPICS2017_047.XSINT515[j] + InterpolateEPICS2017_047.XSINT517[j] + InterpolateEPICS2017_047.XSINT522[j]) * MyVariables.fizi[46]);
                 }
                 if (MyVariables.Entry[47] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_048.XSINT502[j] + InterpolateEPICS2017_048.XSINT504[j] + InterpolateEPICS2017_048.XSINT515[j] + InterpolateEPICS2017_048.XSINT517[j] + InterpolateEPICS2017_048.XSINT522[j]) * MyVariables.fizi[47]);
+                    sum += ((InterpolateEPICS2017_048.XSINT502[j] + InterpolateEPICS2017_048.XSINT504[j] + InterpolateEPICS2017_048.XSINT515[j] + InterpolateEPICS2017_048.XSINT517[j] + InterpolateEPICS2017_048.XSINT522[j]) * MyVariables.fizi[47]);
                 }
                 if (MyVariables.Entry[48] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_049.XSINT502[j] + InterpolateEPICS2017_049.XSINT504[j] + InterpolateEPICS2017_049.XSINT515[j] + InterpolateEPICS2017_049.XSINT517[j] + InterpolateEPICS2017_049.XSINT522[j]) * MyVariables.fizi[48]);
+                    sum += ((InterpolateEPICS2017_049.XSINT502[j] + InterpolateEPICS2017_049.XSINT504[j] + InterpolateEPICS2017_049.XSINT515[j] + InterpolateEPICS2017_049.XSINT517[j] + InterpolateEPICS2017_049.XSINT522[j]) * MyVariables.fizi[48]);
                 }
                 if (MyVariables.Entry[49] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_050.XSINT502[j] + InterpolateEPICS2017_050.XSINT504[j] + InterpolateEPICS2017_050.XSINT515[j] + InterpolateEPICS2017_050.XSINT517[j] + InterpolateEPICS2017_050.XSINT522[j]) * MyVariables.fizi[49]);
+                    sum += ((InterpolateEPICS2017_050.XSINT502[j] + InterpolateEPICS2017_050.XSINT504[j] + InterpolateEPICS2017_050.XSINT515[j] + InterpolateEPICS2017_050.XSINT517[j] + InterpolateEPICS2017_050.XSINT522[j]) * MyVariables.fizi[49]);
                 }
                 if (MyVariables.Entry[50] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_051.XSINT502[j] + InterpolateEPICS2017_051.XSINT504[j] + InterpolateEPICS2017_051.XSINT515[j] + InterpolateEPICS2017_051.XSINT517[j] + InterpolateEPICS2017_051.XSINT522[j]) * MyVariables.fizi[50]);
+                    sum += ((InterpolateEPICS2017_051.XSINT502[j] + InterpolateEPICS2017_051.XSINT504[j] + InterpolateEPICS2017_051.XSINT515[j] + InterpolateEPICS2017_051.XSINT517[j] + InterpolateEPICS2017_051.XSINT522[j]) * MyVariables.fizi[50]);
                 }
                 if (MyVariables.Entry[51] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_052.XSINT502[j] + InterpolateEPICS2017_052.XSINT504[j] + InterpolateEPICS2017_052.XSINT515[j] + InterpolateEPICS2017_052.XSINT517[j] + InterpolateEPICS2017_052.XSINT522[j]) * MyVariables.fizi[51]);
+                    sum += ((InterpolateEPICS2017_052.XSINT502[j] + InterpolateEPICS2017_052.XSINT504[j] + InterpolateEPICS2017_052.XSINT515[j] + InterpolateEPICS2017_052.XSINT517[j] + InterpolateEPICS2017_052.XSINT522[j]) * MyVariables.fizi[51]);
                 }
                 if (MyVariables.Entry[52] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_053.XSINT502[j] + InterpolateEPICS2017_053.XSINT504[j] + InterpolateEPICS2017_053.XSINT515[j] + InterpolateEPICS2017_053.XSINT517[j] + InterpolateEPICS2017_053.XSINT522[j]) * MyVariables.fizi[52]);
+                    sum += ((InterpolateEPICS2017_053.XSINT502[j] + InterpolateEPICS2017_053.XSINT504[j] + InterpolateEPICS2017_053.XSINT515[j] + InterpolateEPICS2017_053.XSINT517[j] + InterpolateEPICS2017_053.XSINT522[j]) * MyVariables.fizi[52]);
                 }
                 if (MyVariables.Entry[53] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_054.XSINT502[j] + InterpolateEPICS2017_054.XSINT504[j] + InterpolateEPICS2017_054.XSINT515[j] + InterpolateEPICS2017_054.XSINT517[j] + InterpolateEPICS2017_054.XSINT522[j]) * MyVariables.fizi[53]);
+                    sum += ((InterpolateEPICS2017_054.XSINT502[j] + InterpolateEPICS2017_054.XSINT504[j] + InterpolateEPICS2017_054.XSINT515[j] + InterpolateEPICS2017_054.XSINT517[j] + InterpolateEPICS2017_054.XSINT522[j]) * MyVariables.fizi[53]);
                 }
                 if (MyVariables.Entry[54] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_055.XSINT502[j] + InterpolateEPICS2017_055.XSINT504[j] + InterpolateEPICS2017_055.XSINT515[j] + InterpolateEPICS2017_055.XSINT517[j] + InterpolateEPICS2017_055.XSINT522[j]) * MyVariables.fizi[54]);
+                    sum += ((InterpolateEPICS2017_055.XSINT502[j] + InterpolateEPICS2017_055.XSINT504[j] + InterpolateEPICS2017_055.XSINT515[j] + InterpolateEPICS2017_055.XSINT517[j] + InterpolateEPICS2017_055.XSINT522[j]) * MyVariables.fizi[54]);
                 }
                 if (MyVariables.Entry[55] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_056.XSINT502[j] + InterpolateEPICS2017_056.XSINT504[j] + InterpolateEPICS2017_056.XSINT515[j] + InterpolateEPICS2017_056.XSINT517[j] + InterpolateEPICS2017_056.XSINT522[j]) * MyVariables.fizi[55]);
+                    sum += ((InterpolateEPICS2017_056.XSINT502[j] + InterpolateEPICS2017_056.XSINT504[j] + InterpolateEPICS2017_056.XSINT515[j] + InterpolateEPICS2017_056.XSINT517[j] + InterpolateEPICS2017_056.XSINT522[j]) * MyVariables.fizi[55]);
                 }
                 if (MyVariables.Entry[56] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_057.XSINT502[j] + InterpolateEPICS2017_057.XSINT504[j] + InterpolateEPICS2017_057.XSINT515[j] + InterpolateEPICS2017_057.XSINT517[j] + InterpolateEPICS2017_057.XSINT522[j]) * MyVariables.fizi[56]);
+                    sum += ((InterpolateEPICS2017_057.XSINT502[j] + InterpolateEPICS2017_057.XSINT504[j] + InterpolateEPICS2017_057.XSINT515[j] + InterpolateEPICS2017_057.XSINT517[j] + InterpolateEPICS2017_057.XSINT522[j]) * MyVariables.fizi[56]);
                 }
                 if (MyVariables.Entry[57] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_058.XSINT502[j] + InterpolateEPICS2017_058.XSINT504[j] + InterpolateEPICS2017_058.XSINT515[j] + InterpolateEPICS2017_058.XSINT517[j] + InterpolateEPICS2017_058.XSINT522[j]) * MyVariables.fizi[57]);
+                    sum += ((InterpolateEPICS2017_058.XSINT502[j] + InterpolateEPICS2017_058.XSINT504[j] + InterpolateEPICS2017_058.XSINT515[j] + InterpolateEPICS2017_058.XSINT517[j] + InterpolateEPICS2017_058.XSINT522[j]) * MyVariables.fizi[57]);
                 }
                 if (MyVariables.Entry[58] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_059.XSINT502[j] + InterpolateEPICS2017_059.XSINT504[j] + InterpolateEPICS2017_059.XSINT515[j] + InterpolateEPICS2017_059.XSINT517[j] + InterpolateEPICS2017_059.XSINT522[j]) * MyVariables.fizi[58]);
+                    sum += ((InterpolateEPICS2017_059.XSINT502[j] + InterpolateEPICS2017_059.XSINT504[j] + InterpolateEPICS2017_059.XSINT515[j] + InterpolateEPICS2017_059.XSINT517[j] + InterpolateEPICS2017_059.XSINT522[j]) * MyVariables.fizi[58]);
                 }
                 if (MyVariables.Entry[59] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_060.XSINT502[j] + InterpolateEPICS2017_060.XSINT504[j] + InterpolateEPICS2017_060.XSINT515[j] + InterpolateEPICS2017_060.XSINT517[j] + InterpolateEPICS2017_060.XSINT522[j]) * MyVariables.fizi[59]);
+                    sum += ((InterpolateEPICS2017_060.XSINT502[j] + InterpolateEPICS2017_060.XSINT504[j] + InterpolateEPICS2017_060.XSINT515[j] + InterpolateEPICS2017_060.XSINT517[j] + InterpolateEPICS2017_060.XSINT522[j]) * MyVariables.fizi[59]);
                 }
                 if (MyVariables.Entry[60] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_061.XSINT502[j] + InterpolateEPICS2017_061.XSINT504[j] + InterpolateEPICS2017_061.XSINT515[j] + InterpolateEPICS2017_061.XSINT517[j] + InterpolateEPICS2017_061.XSINT522[j]) * MyVariables.fizi[60]);
+                    sum += ((InterpolateEPICS2017_061.XSINT502[j] + InterpolateEPICS2017_061.XSINT504[j] + InterpolateEPICS2017_061.XSINT515[j] + InterpolateEPICS2017_061.XSINT517[j] + InterpolateEPICS2017_061.XSINT522[j]) * MyVariables.fizi[60]);
                 }
                 if (MyVariables.Entry[61] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_062.XSINT502[j] + InterpolateEPICS2017_062.XSINT504[j] + InterpolateEPICS2017_062.XSINT515[j] + InterpolateEPICS2017_062.XSINT517[j] + InterpolateEPICS2017_062.XSINT522[j]) * MyVariables.fizi[61]);
+                    sum += ((InterpolateEPICS2017_062.XSINT502[j] + InterpolateEPICS2017_062.XSINT504[j] + InterpolateEPICS2017_062.XSINT515[j] + InterpolateEPICS2017_062.XSINT517[j] + InterpolateEPICS2017_062.XSINT522[j]) * MyVariables.fizi[61]);
                 }
                 if (MyVariables.Entry[62] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_063.XSINT502[j] + InterpolateEPICS2017_063.XSINT504[j] + InterpolateEPICS2017_063.XSINT515[j] + InterpolateEPICS2017_063.XSINT517[j] + InterpolateEPICS2017_063.XSINT522[j]) * MyVariables.fizi[62]);
+                    sum += ((InterpolateEPICS2017_063.XSINT502[j] + InterpolateEPICS2017_063.XSINT504[j] + InterpolateEPICS2017_063.XSINT515[j] + InterpolateEPICS2017_063.XSINT517[j] + InterpolateEPICS2017_063.XSINT522[j]) * MyVariables.fizi[62]);
                 }
                 if (MyVariables.Entry[63] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_064.XSINT502[j] + InterpolateEPICS2017_064.XSINT504[j] + InterpolateEPICS2017_064.XSINT515[j] + InterpolateEPICS2017_064.XSINT517[j] + InterpolateEPICS2017_064.XSINT522[j]) * MyVariables.fizi[63]);
+                    sum += ((InterpolateEPICS2017_064.XSINT502[j] + InterpolateEPICS2017_064.XSINT504[j] + InterpolateEPICS2017_064.XSINT515[j] + InterpolateEPICS2017_064.XSINT517[j] + InterpolateEPICS2017_064.XSINT522[j]) * MyVariables.fizi[63]);
                 }
                 if (MyVariables.Entry[64] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_065.XSINT502[j] + InterpolateEPICS2017_065.XSINT504[j] + InterpolateEPICS2017_065.XSINT515[j] + InterpolateEPICS2017_065.XSINT517[j] + InterpolateEPICS2017_065.XSINT522[j]) * MyVariables.fizi[64]);
+                    sum += ((InterpolateEPICS2017_065.XSINT502[j] + InterpolateEPICS2017_065.XSINT504[j] + InterpolateEPICS2017_065.XSINT515[j] + InterpolateEPICS2017_065.XSINT517[j] + InterpolateEPICS2017_065.XSINT522[j]) * MyVariables.fizi[64]);
                 }
                 if (MyVariables.Entry[65] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_066.XSINT502[j] + InterpolateEPICS2017_066.XSINT504[j] + InterpolateEPICS2017_066.XSINT515[j] + InterpolateEPICS2017_066.XSINT517[j] + InterpolateEPICS2017_066.XSINT522[j]) * MyVariables.fizi[65]);
+                    sum += ((InterpolateEPICS2017_066.XSINT502[j] + InterpolateEPICS2017_066.XSINT504[j] + InterpolateEPICS2017_066.XSINT515[j] + InterpolateEPICS2017_066.XSINT517[j] + InterpolateEPICS2017_066.XSINT522[j]) * MyVariables.fizi[65]);
                 }
                 if (MyVariables.Entry[66] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_067.XSINT502[j] + InterpolateEPICS2017_067.XSINT504[j] + InterpolateEPICS2017_067.XSINT515[j] + InterpolateEPICS2017_067.XSINT517[j] + InterpolateEPICS2017_067.XSINT522[j]) * MyVariables.fizi[66]);
+                    sum += ((InterpolateEPICS2017_067.XSINT502[j] + InterpolateEPICS2017_067.XSINT504[j] + InterpolateEPICS2017_067.XSINT515[j] + InterpolateEPICS2017_067.XSINT517[j] + InterpolateEPICS2017_067.XSINT522[j]) * MyVariables.fizi[66]);
                 }
                 if (MyVariables.Entry[67] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_068.XSINT502[j] + InterpolateEPICS2017_068.XSINT504[j] + InterpolateEPICS2017_068.XSINT515[j] + InterpolateEPICS2017_068.XSINT517[j] + InterpolateEPICS2017_068.XSINT522[j]) * MyVariables.fizi[67]);
+                    sum += ((InterpolateEPICS2017_068.XSINT502[j] + InterpolateEPICS2017_068.XSINT504[j] + InterpolateEPICS2017_068.XSINT515[j] + InterpolateEPICS2017_068.XSINT517[j] + InterpolateEPICS2017_068.XSINT522[j]) * MyVariables.fizi[67]);
                 }
                 if (MyVariables.Entry[68] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_069.XSINT502[j] + InterpolateEPICS2017_069.XSINT504[j] + InterpolateEPICS2017_069.XSINT515[j] + InterpolateEPICS2017_069.XSINT517[j] + InterpolateEPICS2017_069.XSINT522[j]) * MyVariables.fizi[68]);
+                    sum += ((InterpolateEPICS2017_069.XSINT502[j] + InterpolateEPICS2017_069.XSINT504[j] + InterpolateEPICS2017_069.XSINT515[j] + InterpolateEPICS2017_069.XSINT517[j] + InterpolateEPICS2017_069.XSINT522[j]) * MyVariables.fizi[68]);
                 }
                 if (MyVariables.Entry[69] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_070.XSINT502[j] + InterpolateEPICS2017_070.XSINT504[j] + InterpolateEPICS2017_070.XSINT515[j] + InterpolateEPICS2017_070.XSINT517[j] + InterpolateEPICS2017_070.XSINT522[j]) * MyVariables.fizi[69]);
+                    sum += ((InterpolateEPICS2017_070.XSINT502[j] + InterpolateEPICS2017_070.XSINT504[j] + InterpolateEPICS2017_070.XSINT515[j] + InterpolateEPICS2017_070.XSINT517[j] + InterpolateEPICS2017_070.XSINT522[j]) * MyVariables.fizi[69]);
                 }
                 if (MyVariables.Entry[70] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_071.XSINT502[j] + InterpolateEPICS2017_071.XSINT504[j] + InterpolateEPICS2017_071.XSINT515[j] + InterpolateEPICS2017_071.XSINT517[j] + InterpolateEPICS2017_071.XSINT522[j]) * MyVariables.fizi[70]);
+                    sum += ((InterpolateEPICS2017_071.XSINT502[j] + InterpolateEPICS2017_071.XSINT504[j] + InterpolateEPICS2017_071.XSINT515[j] + InterpolateEPICS2017_071.XSINT517[j] + InterpolateEPICS2017_071.XSINT522[j]) * MyVariables.fizi[70]);
                 }
                 if (MyVariables.Entry[71] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_072.XSINT502[j] + InterpolateEPICS2017_072.XSINT504[j] + InterpolateEPICS2017_072.XSINT515[j] + InterpolateEPICS2017_072.XSINT517[j] + InterpolateEPICS2017_072.XSINT522[j]) * MyVariables.fizi[71]);
+                    sum += ((InterpolateEPICS2017_072.XSINT502[j] + InterpolateEPICS2017_072.XSINT504[j] + InterpolateEPICS2017_072.XSINT515[j] + InterpolateEPICS2017_072.XSINT517[j] + InterpolateEPICS2017_072.XSINT522[j]) * MyVariables.fizi[71]);
                 }
                 if (MyVariables.Entry[72] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_073.XSINT502[j] + InterpolateEPICS2017_073.XSINT504[j] + InterpolateEPICS2017_073.XSINT515[j] + InterpolateEPICS2017_073.XSINT517[j] + InterpolateEPICS2017_073.XSINT522[j]) * MyVariables.fizi[72]);
+                    sum += ((InterpolateEPICS2017_073.XSINT502[j] + InterpolateEPICS2017_073.XSINT504[j] + InterpolateEPICS2017_073.XSINT515[j] + InterpolateEPICS2017_073.XSINT517[j] + InterpolateEPICS2017_073.XSINT522[j]) * MyVariables.fizi[72]);
                 }
                 if (MyVariables.Entry[73] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_074.XSINT502[j] + InterpolateEPICS2017_074.XSINT504[j] + InterpolateEPICS2017_074.XSINT515[j] + InterpolateEPICS2017_074.XSINT517[j] + InterpolateEPICS2017_074.XSINT522[j]) * MyVariables.fizi[73]);
+                    sum += ((InterpolateEPICS2017_074.XSINT502[j] + InterpolateEPICS2017_074.XSINT504[j] + InterpolateEPICS2017_074.XSINT515[j] + InterpolateEPICS2017_074.XSINT517[j] + InterpolateEPICS2017_074.XSINT522[j]) * MyVariables.fizi[73]);
                 }
                 if (MyVariables.Entry[74] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_075.XSINT502[j] + InterpolateEPICS2017_075.XSINT504[j] + InterpolateEPICS2017_075.XSINT515[j] + InterpolateEPICS2017_075.XSINT517[j] + InterpolateEPICS2017_075.XSINT522[j]) * MyVariables.fizi[74]);
+                    sum += ((InterpolateEPICS2017_075.XSINT502[j] + InterpolateEPICS2017_075.XSINT504[j] + InterpolateEPICS2017_075.XSINT515[j] + InterpolateEPICS2017_075.XSINT517[j] + InterpolateEPICS2017_075.XSINT522[j]) * MyVariables.fizi[74]);
                 }
                 if (MyVariables.Entry[75] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_076.XSINT502[j] + InterpolateEPICS2017_076.XSINT504[j] + InterpolateEPICS2017_076.XSINT515[j] + InterpolateEPICS2017_076.XSINT517[j] + InterpolateEPICS2017_076.XSINT522[j]) * MyVariables.fizi[75]);
+                    sum += ((InterpolateEPICS2017_076.XSINT502[j] + InterpolateEPICS2017_076.XSINT504[j] + InterpolateEPICS2017_076.XSINT515[j] + InterpolateEPICS2017_076.XSINT517[j] + InterpolateEPICS2017_076.XSINT522[j]) * MyVariables.fizi[75]);
                 }
                 if (MyVariables.Entry[76] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_077.XSINT502[j] + InterpolateEPICS2017_077.XSINT504[j] + InterpolateEPICS2017_077.XSINT515[j] + InterpolateEPICS2017_077.XSINT517[j] + InterpolateEPICS2017_077.XSINT522[j]) * MyVariables.fizi[76]);
+                    sum += ((InterpolateEPICS2017_077.XSINT502[j] + InterpolateEPICS2017_077.XSINT504[j] + InterpolateEPICS2017_077.XSINT515[j] + InterpolateEPICS2017_077.XSINT517[j] + InterpolateEPICS2017_077.XSINT522[j]) * MyVariables.fizi[76]);
                 }
                 if (MyVariables.Entry[77] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_078.XSINT502[j] + InterpolateEPICS2017_078.XSINT504[j] + InterpolateEPICS2017_078.XSINT515[j] + InterpolateEPICS2017_078.XSINT517[j] + InterpolateEPICS2017_078.XSINT522[j]) * MyVariables.fizi[77]);
+                    sum += ((InterpolateEPICS2017_078.XSINT502[j] + InterpolateEPICS2017_078.XSINT504[j] + InterpolateEPICS2017_078.XSINT515[j] + InterpolateEPICS2017_078.XSINT517[j] + InterpolateEPICS2017_078.XSINT522[j]) * MyVariables.fizi[77]);
                 }
                 if (MyVariables.Entry[78] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_079.XSINT502[j] + InterpolateEPICS2017_079.XSINT504[j] + InterpolateEPICS2017_079.XSINT515[j] + InterpolateEPICS2017_079.XSINT517[j] + InterpolateEPICS2017_079.XSINT522[j]) * MyVariables.fizi[78]);
+                    sum += ((InterpolateEPICS2017_079.XSINT502[j] + InterpolateEPICS2017_079.XSINT504[j] + InterpolateEPICS2017_079.XSINT515[j] + InterpolateEPICS2017_079.XSINT517[j] + InterpolateEPICS2017_079.XSINT522[j]) * MyVariables.fizi[78]);
                 }
                 if (MyVariables.Entry[79] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_080.XSINT502[j] + InterpolateEPICS2017_080.XSINT504[j] + InterpolateEPICS2017_080.XSINT515[j] + InterpolateEPICS2017_080.XSINT517[j] + InterpolateEPICS2017_080.XSINT522[j]) * MyVariables.fizi[79]);
+                    sum += ((InterpolateEPICS2017_080.XSINT502[j] + InterpolateEPICS2017_080.XSINT504[j] + InterpolateEPICS2017_080.XSINT515[j] + InterpolateEPICS2017_080.XSINT517[j] + InterpolateEPICS2017_080.XSINT522[j]) * MyVariables.fizi[79]);
                 }
                 if (MyVariables.Entry[80] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_081.XSINT502[j] + InterpolateEPICS2017_081.XSINT504[j] + InterpolateEPICS2017_081.XSINT515[j] + InterpolateEPICS2017_081.XSINT517[j] + InterpolateEPICS2017_081.XSINT522[j]) * MyVariables.fizi[80]);
+                    sum += ((InterpolateEPICS2017_081.XSINT502[j] + InterpolateEPICS2017_081.XSINT504[j] + InterpolateEPICS2017_081.XSINT515[j] + InterpolateEPICS2017_081.XSINT517[j] + InterpolateEPICS2017_081.XSINT522[j]) * MyVariables.fizi[80]);
                 }
                 if (MyVariables.Entry[81] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_082.XSINT502[j] + InterpolateEPICS2017_082.XSINT504[j] + InterpolateEPICS2017_082.XSINT515[j] + InterpolateEPICS2017_082.XSINT517[j] + InterpolateEPICS2017_082.XSINT522[j]) * MyVariables.fizi[81]);
+                    sum += ((InterpolateEPICS2017_082.XSINT502[j] + InterpolateEPICS2017_082.XSINT504[j] + InterpolateEPICS2017_082.XSINT515[j] + InterpolateEPICS2017_082.XSINT517[j] + InterpolateEPICS2017_082.XSINT522[j]) * MyVariables.fizi[81]);
                 }
                 if (MyVariables.Entry[82] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_083.XSINT502[j] + InterpolateEPICS2017_083.XSINT504[j] + InterpolateEPICS2017_083.XSINT515[j] + InterpolateEPICS2017_083.XSINT517[j] + InterpolateEPICS2017_083.XSINT522[j]) * MyVariables.fizi[82]);
+                    sum += ((InterpolateEPICS2017_083.XSINT502[j] + InterpolateEPICS2017_083.XSINT504[j] + InterpolateEPICS2017_083.XSINT515[j] + InterpolateEPICS2017_083.XSINT517[j] + InterpolateEPICS2017_083.XSINT522[j]) * MyVariables.fizi[82]);
                 }
                 if (MyVariables.Entry[83] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_084.XSINT502[j] + InterpolateEPICS2017_084.XSINT504[j] + InterpolateEPICS2017_084.XSINT515[j] + InterpolateEPICS2017_084.XSINT517[j] + InterpolateEPICS2017_084.XSINT522[j]) * MyVariables.fizi[83]);
+                    sum += ((InterpolateEPICS2017_084.XSINT502[j] + InterpolateEPICS2017_084.XSINT504[j] + InterpolateEPICS2017_084.XSINT515[j] + InterpolateEPICS2017_084.XSINT517[j] + InterpolateEPICS2017_084.XSINT522[j]) * MyVariables.fizi[83]);
                 }
                 if (MyVariables.Entry[84] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_085.XSINT502[j] + InterpolateEPICS2017_085.XSINT504[j] + InterpolateEPICS2017_085.XSINT515[j] + InterpolateEPICS2017_085.XSINT517[j] + InterpolateEPICS2017_085.XSINT522[j]) * MyVariables.fizi[84]);
+                    sum += ((InterpolateEPICS2017_085.XSINT502[j] + InterpolateEPICS2017_085.XSINT504[j] + InterpolateEPICS2017_085.XSINT515[j] + InterpolateEPICS2017_085.XSINT517[j] + InterpolateEPICS2017_085.XSINT522[j]) * MyVariables.fizi[84]);
                 }
                 if (MyVariables.Entry[85] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_086.XSINT502[j] + InterpolateEPICS2017_086.XSINT504[j] + InterpolateEPICS2017_086.XSINT515[j] + InterpolateEPICS2017_086.XSINT517[j] + InterpolateEPICS2017_086.XSINT522[j]) * MyVariables.fizi[85]);
+                    sum += ((InterpolateEPICS2017_086.XSINT502[j] + InterpolateEPICS2017_086.XSINT504[j] + InterpolateEPICS2017_086.XSINT515[j] + InterpolateEPICS2017_086.XSINT517[j] + InterpolateEPICS2017_086.XSINT522[j]) * MyVariables.fizi[85]);
                 }
                 if (MyVariables.Entry[86] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_087.XSINT502[j] + InterpolateEPICS2017_087.XSINT504[j] + InterpolateEPICS2017_087.XSINT515[j] + InterpolateEPICS2017_087.XSINT517[j] + InterpolateEPICS2017_087.XSINT522[j]) * MyVariables.fizi[86]);
+                    sum += ((InterpolateEPICS2017_087.XSINT502[j] + InterpolateEPICS2017_087.XSINT504[j] + InterpolateEPICS2017_087.XSINT515[j] + InterpolateEPICS2017_087.XSINT517[j] + InterpolateEPICS2017_087.XSINT522[j]) * MyVariables.fizi[86]);
                 }
                 if (MyVariables.Entry[87] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_088.XSINT502[j] + InterpolateEPICS2017_088.XSINT504[j] + InterpolateEPICS2017_088.XSINT515[j] + InterpolateEPICS2017_088.XSINT517[j] + InterpolateEPICS2017_088.XSINT522[j]) * MyVariables.fizi[87]);
+                    sum += ((InterpolateEPICS2017_088.XSINT502[j] + InterpolateEPICS2017_088.XSINT504[j] + InterpolateEPICS2017_088.XSINT515[j] + InterpolateEPICS2017_088.XSINT517[j] + InterpolateEPICS2017_088.XSINT522[j]) * MyVariables.fizi[87]);
                 }
                 if (MyVariables.Entry[88] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_089.XSINT502[j] + InterpolateEPICS2017_089.XSINT504[j] + InterpolateEPICS2017_089.XSINT515[j] + InterpolateEPICS2017_089.XSINT517[j] + InterpolateEPICS2017_089.XSINT522[j]) * MyVariables.fizi[88]);
+                    sum += ((InterpolateEPICS2017_089.XSINT502[j] + InterpolateEPICS2017_089.XSINT504[j] + InterpolateEPICS2017_089.XSINT515[j] + InterpolateEPICS2017_089.XSINT517[j] + InterpolateEPICS2017_089.XSINT522[j]) * MyVariables.fizi[88]);
                 }
                 if (MyVariables.Entry[89] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_090.XSINT502[j] + InterpolateEPICS2017_090.XSINT504[j] + InterpolateEPICS2017_090.XSINT515[j] + InterpolateEPICS2017_090.XSINT517[j] + InterpolateEPICS2017_090.XSINT522[j]) * MyVariables.fizi[89]);
+                    sum += ((InterpolateEPICS2017_090.XSINT502[j] + InterpolateEPICS2017_090.XSINT504[j] + InterpolateEPICS2017_090.XSINT515[j] + InterpolateEPICS2017_090.XSINT517[j] + InterpolateEPICS2017_090.XSINT522[j]) * MyVariables.fizi[89]);
                 }
                 if (MyVariables.Entry[90] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_091.XSINT502[j] + InterpolateEPICS2017_091.XSINT504[j] + InterpolateEPICS2017_091.XSINT515[j] + InterpolateEPICS2017_091.XSINT517[j] + InterpolateEPICS2017_091.XSINT522[j]) * MyVariables.fizi[90]);
+                    sum += ((InterpolateEPICS2017_091.XSINT502[j] + InterpolateEPICS2017_091.XSINT504[j] + InterpolateEPICS2017_091.XSINT515[j] + InterpolateEPICS2017_091.XSINT517[j] + InterpolateEPICS2017_091.XSINT522[j]) * MyVariables.fizi[90]);
                 }
                 if (MyVariables.Entry[91] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_092.XSINT502[j] + InterpolateEPICS2017_092.XSINT504[j] + InterpolateEPICS2017_092.XSINT515[j] + InterpolateEPICS2017_092.XSINT517[j] + InterpolateEPICS2017_092.XSINT522[j]) * MyVariables.fizi[91]);
+                    sum += ((InterpolateEPICS2017_092.XSINT502[j] + InterpolateEPICS2017_092.XSINT504[j] + InterpolateEPICS2017_092.XSINT515[j] + InterpolateEPICS2017_092.XSINT517[j] + InterpolateEPICS2017_092.XSINT522[j]) * MyVariables.fizi[91]);
                 }
                 if (MyVariables.Entry[92] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_093.XSINT502[j] + InterpolateEPICS2017_093.XSINT504[j] + InterpolateEPICS2017_093.XSINT515[j] + InterpolateEPICS2017_093.XSINT517[j] + InterpolateEPICS2017_093.XSINT522[j]) * MyVariables.fizi[92]);
+                    sum += ((InterpolateEPICS2017_093.XSINT502[j] + InterpolateEPICS2017_093.XSINT504[j] + InterpolateEPICS2017_093.XSINT515[j] + InterpolateEPICS2017_093.XSINT517[j] + InterpolateEPICS2017_093.XSINT522[j]) * MyVariables.fizi[92]);
                 }
                 if (MyVariables.Entry[93] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_094.XSINT502[j] + InterpolateEPICS2017_094.XSINT504[j] + InterpolateEPICS2017_094.XSINT515[j] + InterpolateEPICS2017_094.XSINT517[j] + InterpolateEPICS2017_094.XSINT522[j]) * MyVariables.fizi[93]);
+                    sum += ((InterpolateEPICS2017_094.XSINT502[j] + InterpolateEPICS2017_094.XSINT504[j] + InterpolateEPICS2017_094.XSINT515[j] + InterpolateEPICS2017_094.XSINT517[j] + InterpolateEPICS2017_094.XSINT522[j]) * MyVariables.fizi[93]);
                 }
                 if (MyVariables.Entry[94] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_095.XSINT502[j] + InterpolateEPICS2017_095.XSINT504[j] + InterpolateEPICS2017_095.XSINT515[j] + InterpolateEPICS2017_095.XSINT517[j] + InterpolateEPICS2017_095.XSINT522[j]) * MyVariables.fizi[94]);
+                    sum += ((InterpolateEPICS2017_095.XSINT502[j] + InterpolateEPICS2017_095.XSINT504[j] + InterpolateEPICS2017_095.XSINT515[j] + InterpolateEPICS2017_095.XSINT517[j] + InterpolateEPICS2017_095.XSINT522[j]) * MyVariables.fizi[94]);
                 }
                 if (MyVariables.Entry[95] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_096.XSINT502[j] + InterpolateEPICS2017_096.XSINT504[j] + InterpolateEPICS2017_096.XSINT515[j] + InterpolateEPICS2017_096.XSINT517[j] + InterpolateEPICS2017_096.XSINT522[j]) * MyVariables.fizi[95]);
+                    sum += ((InterpolateEPICS2017_096.XSINT502[j] + InterpolateEPICS2017_096.XSINT504[j] + InterpolateEPICS2017_096.XSINT515[j] + InterpolateEPICS2017_096.XSINT517[j] + InterpolateEPICS2017_096.XSINT522[j]) * MyVariables.fizi[95]);
                 }
                 if (MyVariables.Entry[96] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_097.XSINT502[j] + InterpolateEPICS2017_097.XSINT504[j] + InterpolateEPICS2017_097.XSINT515[j] + InterpolateEPICS2017_097.XSINT517[j] + InterpolateEPICS2017_097.XSINT522[j]) * MyVariables.fizi[96]);
+                    sum += ((InterpolateEPICS2017_097.XSINT502[j] + InterpolateEPICS2017_097.XSINT504[j] + InterpolateEPICS2017_097.XSINT515[j] + InterpolateEPICS2017_097.XSINT517[j] + InterpolateEPICS2017_097.XSINT522[j]) * MyVariables.fizi[96]);
                 }
                 if (MyVariables.Entry[97] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_098.XSINT502[j] + InterpolateEPICS2017_098.XSINT504[j] + InterpolateEPICS2017_098.XSINT515[j] + InterpolateEPICS2017_098.XSINT517[j] + InterpolateEPICS2017_098.XSINT522[j]) * MyVariables.fizi[97]);
+                    sum += ((InterpolateEPICS2017_098.XSINT502[j] + InterpolateEPICS2017_098.XSINT504[j] + InterpolateEPICS2017_098.XSINT515[j] + InterpolateEPICS2017_098.XSINT517[j] + InterpolateEPICS2017_098.XSINT522[j]) * MyVariables.fizi[97]);
                 }
                 if (MyVariables.Entry[98] > 0.0)
                 {
-                    num += ((InterpolateEPICS2017_099.XSINT502[j] + InterpolateEPICS2017_099.XSINT504[j] + InterpolateEPICS2017_099.XSINT515[j] + InterpolateEPICS2017_099.XSINT517[j] + InterpolateEPICS2017_099.XSINT522[j]) * MyVariables.fizi[98]);
+                    sum += ((InterpolateEPICS2017_099.XSINT502[j] + InterpolateEPICS2017_099.XSINT504[j] + InterpolateEPICS2017_099.XSINT515[j] + InterpolateEPICS2017_099.XSINT517[j] + InterpolateEPICS2017_099.XSINT522[j]) * MyVariables.fizi[98]);
                 }
                 if (MyVariables.Entry[99] > 0.0)
                 {
                     // This is the last slot. A mixture has no element beyond the class numbered
                     // _100, and Entry[99] is the highest index read.
-                    num += ((InterpolateEPICS2017_100.XSINT502[j] + InterpolateEPICS2017_100.XSINT504[j] + InterpolateEPICS2017_100.XSINT515[j] + InterpolateEPICS2017_100.XSINT517[j] + InterpolateEPICS2017_100.XSINT522[j]) * MyVariables.fizi[99]);
+                    sum += ((InterpolateEPICS2017_100.XSINT502[j] + InterpolateEPICS2017_100.XSINT504[j] + InterpolateEPICS2017_100.XSINT515[j] + InterpolateEPICS2017_100.XSINT517[j] + InterpolateEPICS2017_100.XSINT522[j]) * MyVariables.fizi[99]);
                 }
                 // Exactly one value is appended per energy, in the order of EnergyList, whether or
                 // not any slot contributed.
-                MyVariables.XSEle.Add(num);
+                MyVariables.XSEle.Add(sum);
             }
         }
 
@@ -460,412 +460,412 @@ namespace ObriTra
             MyVariables.XSEle.Clear();
             for (int j = 0; j < MyVariables.EnergyList.Count; j++)
             {
-                double num = 0.0;
+                double sum = 0.0;
                 if (MyVariables.Entry[0] > 0.0)
                 {
                     // Slot k again reads the EPDL97 class numbered k+1 and the weight fizi[k].
                     // Only the data source differs from the EPICS2017 path.
-                    num += ((InterpolateEPDL97_001.XSINT502[j] + InterpolateEPDL97_001.XSINT504[j] + InterpolateEPDL97_001.XSINT515[j] + InterpolateEPDL97_001.XSINT517[j] + InterpolateEPDL97_001.XSINT522[j]) * MyVariables.fizi[0]);
+                    sum += ((InterpolateEPDL97_001.XSINT502[j] + InterpolateEPDL97_001.XSINT504[j] + InterpolateEPDL97_001.XSINT515[j] + InterpolateEPDL97_001.XSINT517[j] + InterpolateEPDL97_001.XSINT522[j]) * MyVariables.fizi[0]);
                 }
                 if (MyVariables.Entry[1] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_002.XSINT502[j] + InterpolateEPDL97_002.XSINT504[j] + InterpolateEPDL97_002.XSINT515[j] + InterpolateEPDL97_002.XSINT517[j] + InterpolateEPDL97_002.XSINT522[j]) * MyVariables.fizi[1]);
+                    sum += ((InterpolateEPDL97_002.XSINT502[j] + InterpolateEPDL97_002.XSINT504[j] + InterpolateEPDL97_002.XSINT515[j] + InterpolateEPDL97_002.XSINT517[j] + InterpolateEPDL97_002.XSINT522[j]) * MyVariables.fizi[1]);
                 }
                 if (MyVariables.Entry[2] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_003.XSINT502[j] + InterpolateEPDL97_003.XSINT504[j] + InterpolateEPDL97_003.XSINT515[j] + InterpolateEPDL97_003.XSINT517[j] + InterpolateEPDL97_003.XSINT522[j]) * MyVariables.fizi[2]);
+                    sum += ((InterpolateEPDL97_003.XSINT502[j] + InterpolateEPDL97_003.XSINT504[j] + InterpolateEPDL97_003.XSINT515[j] + InterpolateEPDL97_003.XSINT517[j] + InterpolateEPDL97_003.XSINT522[j]) * MyVariables.fizi[2]);
                 }
                 if (MyVariables.Entry[3] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_004.XSINT502[j] + InterpolateEPDL97_004.XSINT504[j] + InterpolateEPDL97_004.XSINT515[j] + InterpolateEPDL97_004.XSINT517[j] + InterpolateEPDL97_004.XSINT522[j]) * MyVariables.fizi[3]);
+                    sum += ((InterpolateEPDL97_004.XSINT502[j] + InterpolateEPDL97_004.XSINT504[j] + InterpolateEPDL97_004.XSINT515[j] + InterpolateEPDL97_004.XSINT517[j] + InterpolateEPDL97_004.XSINT522[j]) * MyVariables.fizi[3]);
                 }
                 if (MyVariables.Entry[4] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_005.XSINT502[j] + InterpolateEPDL97_005.XSINT504[j] + InterpolateEPDL97_005.XSINT515[j] + InterpolateEPDL97_005.XSINT517[j] + InterpolateEPDL97_005.XSINT522[j]) * MyVariables.fizi[4]);
+                    sum += ((InterpolateEPDL97_005.XSINT502[j] + InterpolateEPDL97_005.XSINT504[j] + InterpolateEPDL97_005.XSINT515[j] + InterpolateEPDL97_005.XSINT517[j] + InterpolateEPDL97_005.XSINT522[j]) * MyVariables.fizi[4]);
                 }
                 if (MyVariables.Entry[5] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_006.XSINT502[j] + InterpolateEPDL97_006.XSINT504[j] + InterpolateEPDL97_006.XSINT515[j] + InterpolateEPDL97_006.XSINT517[j] + InterpolateEPDL97_006.XSINT522[j]) * MyVariables.fizi[5]);
+                    sum += ((InterpolateEPDL97_006.XSINT502[j] + InterpolateEPDL97_006.XSINT504[j] + InterpolateEPDL97_006.XSINT515[j] + InterpolateEPDL97_006.XSINT517[j] + InterpolateEPDL97_006.XSINT522[j]) * MyVariables.fizi[5]);
                 }
                 if (MyVariables.Entry[6] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_007.XSINT502[j] + InterpolateEPDL97_007.XSINT504[j] + InterpolateEPDL97_007.XSINT515[j] + InterpolateEPDL97_007.XSINT517[j] + InterpolateEPDL97_007.XSINT522[j]) * MyVariables.fizi[6]);
+                    sum += ((InterpolateEPDL97_007.XSINT502[j] + InterpolateEPDL97_007.XSINT504[j] + InterpolateEPDL97_007.XSINT515[j] + InterpolateEPDL97_007.XSINT517[j] + InterpolateEPDL97_007.XSINT522[j]) * MyVariables.fizi[6]);
                 }
                 if (MyVariables.Entry[7] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_008.XSINT502[j] + InterpolateEPDL97_008.XSINT504[j] + InterpolateEPDL97_008.XSINT515[j] + InterpolateEPDL97_008.XSINT517[j] + InterpolateEPDL97_008.XSINT522[j]) * MyVariables.fizi[7]);
+                    sum += ((InterpolateEPDL97_008.XSINT502[j] + InterpolateEPDL97_008.XSINT504[j] + InterpolateEPDL97_008.XSINT515[j] + InterpolateEPDL97_008.XSINT517[j] + InterpolateEPDL97_008.XSINT522[j]) * MyVariables.fizi[7]);
                 }
                 if (MyVariables.Entry[8] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_009.XSINT502[j] + InterpolateEPDL97_009.XSINT504[j] + InterpolateEPDL97_009.XSINT515[j] + InterpolateEPDL97_009.XSINT517[j] + InterpolateEPDL97_009.XSINT522[j]) * MyVariables.fizi[8]);
+                    sum += ((InterpolateEPDL97_009.XSINT502[j] + InterpolateEPDL97_009.XSINT504[j] + InterpolateEPDL97_009.XSINT515[j] + InterpolateEPDL97_009.XSINT517[j] + InterpolateEPDL97_009.XSINT522[j]) * MyVariables.fizi[8]);
                 }
                 if (MyVariables.Entry[9] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_010.XSINT502[j] + InterpolateEPDL97_010.XSINT504[j] + InterpolateEPDL97_010.XSINT515[j] + InterpolateEPDL97_010.XSINT517[j] + InterpolateEPDL97_010.XSINT522[j]) * MyVariables.fizi[9]);
+                    sum += ((InterpolateEPDL97_010.XSINT502[j] + InterpolateEPDL97_010.XSINT504[j] + InterpolateEPDL97_010.XSINT515[j] + InterpolateEPDL97_010.XSINT517[j] + InterpolateEPDL97_010.XSINT522[j]) * MyVariables.fizi[9]);
                 }
                 if (MyVariables.Entry[10] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_011.XSINT502[j] + InterpolateEPDL97_011.XSINT504[j] + InterpolateEPDL97_011.XSINT515[j] + InterpolateEPDL97_011.XSINT517[j] + InterpolateEPDL97_011.XSINT522[j]) * MyVariables.fizi[10]);
+                    sum += ((InterpolateEPDL97_011.XSINT502[j] + InterpolateEPDL97_011.XSINT504[j] + InterpolateEPDL97_011.XSINT515[j] + InterpolateEPDL97_011.XSINT517[j] + InterpolateEPDL97_011.XSINT522[j]) * MyVariables.fizi[10]);
                 }
                 if (MyVariables.Entry[11] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_012.XSINT502[j] + InterpolateEPDL97_012.XSINT504[j] + InterpolateEPDL97_012.XSINT515[j] + InterpolateEPDL97_012.XSINT517[j] + InterpolateEPDL97_012.XSINT522[j]) * MyVariables.fizi[11]);
+                    sum += ((InterpolateEPDL97_012.XSINT502[j] + InterpolateEPDL97_012.XSINT504[j] + InterpolateEPDL97_012.XSINT515[j] + InterpolateEPDL97_012.XSINT517[j] + InterpolateEPDL97_012.XSINT522[j]) * MyVariables.fizi[11]);
                 }
                 if (MyVariables.Entry[12] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_013.XSINT502[j] + InterpolateEPDL97_013.XSINT504[j] + InterpolateEPDL97_013.XSINT515[j] + InterpolateEPDL97_013.XSINT517[j] + InterpolateEPDL97_013.XSINT522[j]) * MyVariables.fizi[12]);
+                    sum += ((InterpolateEPDL97_013.XSINT502[j] + InterpolateEPDL97_013.XSINT504[j] + InterpolateEPDL97_013.XSINT515[j] + InterpolateEPDL97_013.XSINT517[j] + InterpolateEPDL97_013.XSINT522[j]) * MyVariables.fizi[12]);
                 }
                 if (MyVariables.Entry[13] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_014.XSINT502[j] + InterpolateEPDL97_014.XSINT504[j] + InterpolateEPDL97_014.XSINT515[j] + InterpolateEPDL97_014.XSINT517[j] + InterpolateEPDL97_014.XSINT522[j]) * MyVariables.fizi[13]);
+                    sum += ((InterpolateEPDL97_014.XSINT502[j] + InterpolateEPDL97_014.XSINT504[j] + InterpolateEPDL97_014.XSINT515[j] + InterpolateEPDL97_014.XSINT517[j] + InterpolateEPDL97_014.XSINT522[j]) * MyVariables.fizi[13]);
                 }
                 if (MyVariables.Entry[14] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_015.XSINT502[j] + InterpolateEPDL97_015.XSINT504[j] + InterpolateEPDL97_015.XSINT515[j] + InterpolateEPDL97_015.XSINT517[j] + InterpolateEPDL97_015.XSINT522[j]) * MyVariables.fizi[14]);
+                    sum += ((InterpolateEPDL97_015.XSINT502[j] + InterpolateEPDL97_015.XSINT504[j] + InterpolateEPDL97_015.XSINT515[j] + InterpolateEPDL97_015.XSINT517[j] + InterpolateEPDL97_015.XSINT522[j]) * MyVariables.fizi[14]);
                 }
                 if (MyVariables.Entry[15] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_016.XSINT502[j] + InterpolateEPDL97_016.XSINT504[j] + InterpolateEPDL97_016.XSINT515[j] + InterpolateEPDL97_016.XSINT517[j] + InterpolateEPDL97_016.XSINT522[j]) * MyVariables.fizi[15]);
+                    sum += ((InterpolateEPDL97_016.XSINT502[j] + InterpolateEPDL97_016.XSINT504[j] + InterpolateEPDL97_016.XSINT515[j] + InterpolateEPDL97_016.XSINT517[j] + InterpolateEPDL97_016.XSINT522[j]) * MyVariables.fizi[15]);
                 }
                 if (MyVariables.Entry[16] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_017.XSINT502[j] + InterpolateEPDL97_017.XSINT504[j] + InterpolateEPDL97_017.XSINT515[j] + InterpolateEPDL97_017.XSINT517[j] + InterpolateEPDL97_017.XSINT522[j]) * MyVariables.fizi[16]);
+                    sum += ((InterpolateEPDL97_017.XSINT502[j] + InterpolateEPDL97_017.XSINT504[j] + InterpolateEPDL97_017.XSINT515[j] + InterpolateEPDL97_017.XSINT517[j] + InterpolateEPDL97_017.XSINT522[j]) * MyVariables.fizi[16]);
                 }
                 if (MyVariables.Entry[17] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_018.XSINT502[j] + InterpolateEPDL97_018.XSINT504[j] + InterpolateEPDL97_018.XSINT515[j] + InterpolateEPDL97_018.XSINT517[j] + InterpolateEPDL97_018.XSINT522[j]) * MyVariables.fizi[17]);
+                    sum += ((InterpolateEPDL97_018.XSINT502[j] + InterpolateEPDL97_018.XSINT504[j] + InterpolateEPDL97_018.XSINT515[j] + InterpolateEPDL97_018.XSINT517[j] + InterpolateEPDL97_018.XSINT522[j]) * MyVariables.fizi[17]);
                 }
                 if (MyVariables.Entry[18] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_019.XSINT502[j] + InterpolateEPDL97_019.XSINT504[j] + InterpolateEPDL97_019.XSINT515[j] + InterpolateEPDL97_019.XSINT517[j] + InterpolateEPDL97_019.XSINT522[j]) * MyVariables.fizi[18]);
+                    sum += ((InterpolateEPDL97_019.XSINT502[j] + InterpolateEPDL97_019.XSINT504[j] + InterpolateEPDL97_019.XSINT515[j] + InterpolateEPDL97_019.XSINT517[j] + InterpolateEPDL97_019.XSINT522[j]) * MyVariables.fizi[18]);
                 }
                 if (MyVariables.Entry[19] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_020.XSINT502[j] + InterpolateEPDL97_020.XSINT504[j] + InterpolateEPDL97_020.XSINT515[j] + InterpolateEPDL97_020.XSINT517[j] + InterpolateEPDL97_020.XSINT522[j]) * MyVariables.fizi[19]);
+                    sum += ((InterpolateEPDL97_020.XSINT502[j] + InterpolateEPDL97_020.XSINT504[j] + InterpolateEPDL97_020.XSINT515[j] + InterpolateEPDL97_020.XSINT517[j] + InterpolateEPDL97_020.XSINT522[j]) * MyVariables.fizi[19]);
                 }
                 if (MyVariables.Entry[20] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_021.XSINT502[j] + InterpolateEPDL97_021.XSINT504[j] + InterpolateEPDL97_021.XSINT515[j] + InterpolateEPDL97_021.XSINT517[j] + InterpolateEPDL97_021.XSINT522[j]) * MyVariables.fizi[20]);
+                    sum += ((InterpolateEPDL97_021.XSINT502[j] + InterpolateEPDL97_021.XSINT504[j] + InterpolateEPDL97_021.XSINT515[j] + InterpolateEPDL97_021.XSINT517[j] + InterpolateEPDL97_021.XSINT522[j]) * MyVariables.fizi[20]);
                 }
                 if (MyVariables.Entry[21] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_022.XSINT502[j] + InterpolateEPDL97_022.XSINT504[j] + InterpolateEPDL97_022.XSINT515[j] + InterpolateEPDL97_022.XSINT517[j] + InterpolateEPDL97_022.XSINT522[j]) * MyVariables.fizi[21]);
+                    sum += ((InterpolateEPDL97_022.XSINT502[j] + InterpolateEPDL97_022.XSINT504[j] + InterpolateEPDL97_022.XSINT515[j] + InterpolateEPDL97_022.XSINT517[j] + InterpolateEPDL97_022.XSINT522[j]) * MyVariables.fizi[21]);
                 }
                 if (MyVariables.Entry[22] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_023.XSINT502[j] + InterpolateEPDL97_023.XSINT504[j] + InterpolateEPDL97_023.XSINT515[j] + InterpolateEPDL97_023.XSINT517[j] + InterpolateEPDL97_023.XSINT522[j]) * MyVariables.fizi[22]);
+                    sum += ((InterpolateEPDL97_023.XSINT502[j] + InterpolateEPDL97_023.XSINT504[j] + InterpolateEPDL97_023.XSINT515[j] + InterpolateEPDL97_023.XSINT517[j] + InterpolateEPDL97_023.XSINT522[j]) * MyVariables.fizi[22]);
                 }
                 if (MyVariables.Entry[23] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_024.XSINT502[j] + InterpolateEPDL97_024.XSINT504[j] + InterpolateEPDL97_024.XSINT515[j] + InterpolateEPDL97_024.XSINT517[j] + InterpolateEPDL97_024.XSINT522[j]) * MyVariables.fizi[23]);
+                    sum += ((InterpolateEPDL97_024.XSINT502[j] + InterpolateEPDL97_024.XSINT504[j] + InterpolateEPDL97_024.XSINT515[j] + InterpolateEPDL97_024.XSINT517[j] + InterpolateEPDL97_024.XSINT522[j]) * MyVariables.fizi[23]);
                 }
                 if (MyVariables.Entry[24] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_025.XSINT502[j] + InterpolateEPDL97_025.XSINT504[j] + InterpolateEPDL97_025.XSINT515[j] + InterpolateEPDL97_025.XSINT517[j] + InterpolateEPDL97_025.XSINT522[j]) * MyVariables.fizi[24]);
+                    sum += ((InterpolateEPDL97_025.XSINT502[j] + InterpolateEPDL97_025.XSINT504[j] + InterpolateEPDL97_025.XSINT515[j] + InterpolateEPDL97_025.XSINT517[j] + InterpolateEPDL97_025.XSINT522[j]) * MyVariables.fizi[24]);
                 }
                 if (MyVariables.Entry[25] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_026.XSINT502[j] + InterpolateEPDL97_026.XSINT504[j] + InterpolateEPDL97_026.XSINT515[j] + InterpolateEPDL97_026.XSINT517[j] + InterpolateEPDL97_026.XSINT522[j]) * MyVariables.fizi[25]);
+                    sum += ((InterpolateEPDL97_026.XSINT502[j] + InterpolateEPDL97_026.XSINT504[j] + InterpolateEPDL97_026.XSINT515[j] + InterpolateEPDL97_026.XSINT517[j] + InterpolateEPDL97_026.XSINT522[j]) * MyVariables.fizi[25]);
                 }
                 if (MyVariables.Entry[26] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_027.XSINT502[j] + InterpolateEPDL97_027.XSINT504[j] + InterpolateEPDL97_027.XSINT515[j] + InterpolateEPDL97_027.XSINT517[j] + InterpolateEPDL97_027.XSINT522[j]) * MyVariables.fizi[26]);
+                    sum += ((InterpolateEPDL97_027.XSINT502[j] + InterpolateEPDL97_027.XSINT504[j] + InterpolateEPDL97_027.XSINT515[j] + InterpolateEPDL97_027.XSINT517[j] + InterpolateEPDL97_027.XSINT522[j]) * MyVariables.fizi[26]);
                 }
                 if (MyVariables.Entry[27] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_028.XSINT502[j] + InterpolateEPDL97_028.XSINT504[j] + InterpolateEPDL97_028.XSINT515[j] + InterpolateEPDL97_028.XSINT517[j] + InterpolateEPDL97_028.XSINT522[j]) * MyVariables.fizi[27]);
+                    sum += ((InterpolateEPDL97_028.XSINT502[j] + InterpolateEPDL97_028.XSINT504[j] + InterpolateEPDL97_028.XSINT515[j] + InterpolateEPDL97_028.XSINT517[j] + InterpolateEPDL97_028.XSINT522[j]) * MyVariables.fizi[27]);
                 }
                 if (MyVariables.Entry[28] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_029.XSINT502[j] + InterpolateEPDL97_029.XSINT504[j] + InterpolateEPDL97_029.XSINT515[j] + InterpolateEPDL97_029.XSINT517[j] + InterpolateEPDL97_029.XSINT522[j]) * MyVariables.fizi[28]);
+                    sum += ((InterpolateEPDL97_029.XSINT502[j] + InterpolateEPDL97_029.XSINT504[j] + InterpolateEPDL97_029.XSINT515[j] + InterpolateEPDL97_029.XSINT517[j] + InterpolateEPDL97_029.XSINT522[j]) * MyVariables.fizi[28]);
                 }
                 if (MyVariables.Entry[29] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_030.XSINT502[j] + InterpolateEPDL97_030.XSINT504[j] + InterpolateEPDL97_030.XSINT515[j] + InterpolateEPDL97_030.XSINT517[j] + InterpolateEPDL97_030.XSINT522[j]) * MyVariables.fizi[29]);
+                    sum += ((InterpolateEPDL97_030.XSINT502[j] + InterpolateEPDL97_030.XSINT504[j] + InterpolateEPDL97_030.XSINT515[j] + InterpolateEPDL97_030.XSINT517[j] + InterpolateEPDL97_030.XSINT522[j]) * MyVariables.fizi[29]);
                 }
                 if (MyVariables.Entry[30] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_031.XSINT502[j] + InterpolateEPDL97_031.XSINT504[j] + InterpolateEPDL97_031.XSINT515[j] + InterpolateEPDL97_031.XSINT517[j] + InterpolateEPDL97_031.XSINT522[j]) * MyVariables.fizi[30]);
+                    sum += ((InterpolateEPDL97_031.XSINT502[j] + InterpolateEPDL97_031.XSINT504[j] + InterpolateEPDL97_031.XSINT515[j] + InterpolateEPDL97_031.XSINT517[j] + InterpolateEPDL97_031.XSINT522[j]) * MyVariables.fizi[30]);
                 }
                 if (MyVariables.Entry[31] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_032.XSINT502[j] + InterpolateEPDL97_032.XSINT504[j] + InterpolateEPDL97_032.XSINT515[j] + InterpolateEPDL97_032.XSINT517[j] + InterpolateEPDL97_032.XSINT522[j]) * MyVariables.fizi[31]);
+                    sum += ((InterpolateEPDL97_032.XSINT502[j] + InterpolateEPDL97_032.XSINT504[j] + InterpolateEPDL97_032.XSINT515[j] + InterpolateEPDL97_032.XSINT517[j] + InterpolateEPDL97_032.XSINT522[j]) * MyVariables.fizi[31]);
                 }
                 if (MyVariables.Entry[32] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_033.XSINT502[j] + InterpolateEPDL97_033.XSINT504[j] + InterpolateEPDL97_033.XSINT515[j] + InterpolateEPDL97_033.XSINT517[j] + InterpolateEPDL97_033.XSINT522[j]) * MyVariables.fizi[32]);
+                    sum += ((InterpolateEPDL97_033.XSINT502[j] + InterpolateEPDL97_033.XSINT504[j] + InterpolateEPDL97_033.XSINT515[j] + InterpolateEPDL97_033.XSINT517[j] + InterpolateEPDL97_033.XSINT522[j]) * MyVariables.fizi[32]);
                 }
                 if (MyVariables.Entry[33] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_034.XSINT502[j] + InterpolateEPDL97_034.XSINT504[j] + InterpolateEPDL97_034.XSINT515[j] + InterpolateEPDL97_034.XSINT517[j] + InterpolateEPDL97_034.XSINT522[j]) * MyVariables.fizi[33]);
+                    sum += ((InterpolateEPDL97_034.XSINT502[j] + InterpolateEPDL97_034.XSINT504[j] + InterpolateEPDL97_034.XSINT515[j] + InterpolateEPDL97_034.XSINT517[j] + InterpolateEPDL97_034.XSINT522[j]) * MyVariables.fizi[33]);
                 }
                 if (MyVariables.Entry[34] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_035.XSINT502[j] + InterpolateEPDL97_035.XSINT504[j] + InterpolateEPDL97_035.XSINT515[j] + InterpolateEPDL97_035.XSINT517[j] + InterpolateEPDL97_035.XSINT522[j]) * MyVariables.fizi[34]);
+                    sum += ((InterpolateEPDL97_035.XSINT502[j] + InterpolateEPDL97_035.XSINT504[j] + InterpolateEPDL97_035.XSINT515[j] + InterpolateEPDL97_035.XSINT517[j] + InterpolateEPDL97_035.XSINT522[j]) * MyVariables.fizi[34]);
                 }
                 if (MyVariables.Entry[35] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_036.XSINT502[j] + InterpolateEPDL97_036.XSINT504[j] + InterpolateEPDL97_036.XSINT515[j] + InterpolateEPDL97_036.XSINT517[j] + InterpolateEPDL97_036.XSINT522[j]) * MyVariables.fizi[35]);
+                    sum += ((InterpolateEPDL97_036.XSINT502[j] + InterpolateEPDL97_036.XSINT504[j] + InterpolateEPDL97_036.XSINT515[j] + InterpolateEPDL97_036.XSINT517[j] + InterpolateEPDL97_036.XSINT522[j]) * MyVariables.fizi[35]);
                 }
                 if (MyVariables.Entry[36] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_037.XSINT502[j] + InterpolateEPDL97_037.XSINT504[j] + InterpolateEPDL97_037.XSINT515[j] + InterpolateEPDL97_037.XSINT517[j] + InterpolateEPDL97_037.XSINT522[j]) * MyVariables.fizi[36]);
+                    sum += ((InterpolateEPDL97_037.XSINT502[j] + InterpolateEPDL97_037.XSINT504[j] + InterpolateEPDL97_037.XSINT515[j] + InterpolateEPDL97_037.XSINT517[j] + InterpolateEPDL97_037.XSINT522[j]) * MyVariables.fizi[36]);
                 }
                 if (MyVariables.Entry[37] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_038.XSINT502[j] + InterpolateEPDL97_038.XSINT504[j] + InterpolateEPDL97_038.XSINT515[j] + InterpolateEPDL97_038.XSINT517[j] + InterpolateEPDL97_038.XSINT522[j]) * MyVariables.fizi[37]);
+                    sum += ((InterpolateEPDL97_038.XSINT502[j] + InterpolateEPDL97_038.XSINT504[j] + InterpolateEPDL97_038.XSINT515[j] + InterpolateEPDL97_038.XSINT517[j] + InterpolateEPDL97_038.XSINT522[j]) * MyVariables.fizi[37]);
                 }
                 if (MyVariables.Entry[38] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_039.XSINT502[j] + InterpolateEPDL97_039.XSINT504[j] + InterpolateEPDL97_039.XSINT515[j] + InterpolateEPDL97_039.XSINT517[j] + InterpolateEPDL97_039.XSINT522[j]) * MyVariables.fizi[38]);
+                    sum += ((InterpolateEPDL97_039.XSINT502[j] + InterpolateEPDL97_039.XSINT504[j] + InterpolateEPDL97_039.XSINT515[j] + InterpolateEPDL97_039.XSINT517[j] + InterpolateEPDL97_039.XSINT522[j]) * MyVariables.fizi[38]);
                 }
                 if (MyVariables.Entry[39] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_040.XSINT502[j] + InterpolateEPDL97_040.XSINT504[j] + InterpolateEPDL97_040.XSINT515[j] + InterpolateEPDL97_040.XSINT517[j] + InterpolateEPDL97_040.XSINT522[j]) * MyVariables.fizi[39]);
+                    sum += ((InterpolateEPDL97_040.XSINT502[j] + InterpolateEPDL97_040.XSINT504[j] + InterpolateEPDL97_040.XSINT515[j] + InterpolateEPDL97_040.XSINT517[j] + InterpolateEPDL97_040.XSINT522[j]) * MyVariables.fizi[39]);
                 }
                 if (MyVariables.Entry[40] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_041.XSINT502[j] + InterpolateEPDL97_041.XSINT504[j] + InterpolateEPDL97_041.XSINT515[j] + InterpolateEPDL97_041.XSINT517[j] + InterpolateEPDL97_041.XSINT522[j]) * MyVariables.fizi[40]);
+                    sum += ((InterpolateEPDL97_041.XSINT502[j] + InterpolateEPDL97_041.XSINT504[j] + InterpolateEPDL97_041.XSINT515[j] + InterpolateEPDL97_041.XSINT517[j] + InterpolateEPDL97_041.XSINT522[j]) * MyVariables.fizi[40]);
                 }
                 if (MyVariables.Entry[41] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_042.XSINT502[j] + InterpolateEPDL97_042.XSINT504[j] + InterpolateEPDL97_042.XSINT515[j] + InterpolateEPDL97_042.XSINT517[j] + InterpolateEPDL97_042.XSINT522[j]) * MyVariables.fizi[41]);
+                    sum += ((InterpolateEPDL97_042.XSINT502[j] + InterpolateEPDL97_042.XSINT504[j] + InterpolateEPDL97_042.XSINT515[j] + InterpolateEPDL97_042.XSINT517[j] + InterpolateEPDL97_042.XSINT522[j]) * MyVariables.fizi[41]);
                 }
                 if (MyVariables.Entry[42] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_043.XSINT502[j] + InterpolateEPDL97_043.XSINT504[j] + InterpolateEPDL97_043.XSINT515[j] + InterpolateEPDL97_043.XSINT517[j] + InterpolateEPDL97_043.XSINT522[j]) * MyVariables.fizi[42]);
+                    sum += ((InterpolateEPDL97_043.XSINT502[j] + InterpolateEPDL97_043.XSINT504[j] + InterpolateEPDL97_043.XSINT515[j] + InterpolateEPDL97_043.XSINT517[j] + InterpolateEPDL97_043.XSINT522[j]) * MyVariables.fizi[42]);
                 }
                 if (MyVariables.Entry[43] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_044.XSINT502[j] + InterpolateEPDL97_044.XSINT504[j] + InterpolateEPDL97_044.XSINT515[j] + InterpolateEPDL97_044.XSINT517[j] + InterpolateEPDL97_044.XSINT522[j]) * MyVariables.fizi[43]);
+                    sum += ((InterpolateEPDL97_044.XSINT502[j] + InterpolateEPDL97_044.XSINT504[j] + InterpolateEPDL97_044.XSINT515[j] + InterpolateEPDL97_044.XSINT517[j] + InterpolateEPDL97_044.XSINT522[j]) * MyVariables.fizi[43]);
                 }
                 if (MyVariables.Entry[44] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_045.XSINT502[j] + InterpolateEPDL97_045.XSINT504[j] + InterpolateEPDL97_045.XSINT515[j] + InterpolateEPDL97_045.XSINT517[j] + InterpolateEPDL97_045.XSINT522[j]) * MyVariables.fizi[44]);
+                    sum += ((InterpolateEPDL97_045.XSINT502[j] + InterpolateEPDL97_045.XSINT504[j] + InterpolateEPDL97_045.XSINT515[j] + InterpolateEPDL97_045.XSINT517[j] + InterpolateEPDL97_045.XSINT522[j]) * MyVariables.fizi[44]);
                 }
                 if (MyVariables.Entry[45] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_046.XSINT502[j] + InterpolateEPDL97_046.XSINT504[j] + InterpolateEPDL97_046.XSINT515[j] + InterpolateEPDL97_046.XSINT517[j] + InterpolateEPDL97_046.XSINT522[j]) * MyVariables.fizi[45]);
+                    sum += ((InterpolateEPDL97_046.XSINT502[j] + InterpolateEPDL97_046.XSINT504[j] + InterpolateEPDL97_046.XSINT515[j] + InterpolateEPDL97_046.XSINT517[j] + InterpolateEPDL97_046.XSINT522[j]) * MyVariables.fizi[45]);
                 }
                 if (MyVariables.Entry[46] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_047.XSINT502[j] + InterpolateEPDL97_047.XSINT504[j] + InterpolateEPDL97_047.XSINT515[j] + InterpolateEPDL97_047.XSINT517[j] + InterpolateEPDL97_047.XSINT522[j]) * MyVariables.fizi[46]);
+                    sum += ((InterpolateEPDL97_047.XSINT502[j] + InterpolateEPDL97_047.XSINT504[j] + InterpolateEPDL97_047.XSINT515[j] + InterpolateEPDL97_047.XSINT517[j] + InterpolateEPDL97_047.XSINT522[j]) * MyVariables.fizi[46]);
                 }
                 if (MyVariables.Entry[47] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_048.XSINT502[j] + InterpolateEPDL97_048.XSINT504[j] + InterpolateEPDL97_048.XSINT515[j] + InterpolateEPDL97_048.XSINT517[j] + InterpolateEPDL97_048.XSINT522[j]) * MyVariables.fizi[47]);
+                    sum += ((InterpolateEPDL97_048.XSINT502[j] + InterpolateEPDL97_048.XSINT504[j] + InterpolateEPDL97_048.XSINT515[j] + InterpolateEPDL97_048.XSINT517[j] + InterpolateEPDL97_048.XSINT522[j]) * MyVariables.fizi[47]);
                 }
                 if (MyVariables.Entry[48] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_049.XSINT502[j] + InterpolateEPDL97_049.XSINT504[j] + InterpolateEPDL97_049.XSINT515[j] + InterpolateEPDL97_049.XSINT517[j] + InterpolateEPDL97_049.XSINT522[j]) * MyVariables.fizi[48]);
+                    sum += ((InterpolateEPDL97_049.XSINT502[j] + InterpolateEPDL97_049.XSINT504[j] + InterpolateEPDL97_049.XSINT515[j] + InterpolateEPDL97_049.XSINT517[j] + InterpolateEPDL97_049.XSINT522[j]) * MyVariables.fizi[48]);
                 }
                 if (MyVariables.Entry[49] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_050.XSINT502[j] + InterpolateEPDL97_050.XSINT504[j] + InterpolateEPDL97_050.XSINT515[j] + InterpolateEPDL97_050.XSINT517[j] + InterpolateEPDL97_050.XSINT522[j]) * MyVariables.fizi[49]);
+                    sum += ((InterpolateEPDL97_050.XSINT502[j] + InterpolateEPDL97_050.XSINT504[j] + InterpolateEPDL97_050.XSINT515[j] + InterpolateEPDL97_050.XSINT517[j] + InterpolateEPDL97_050.XSINT522[j]) * MyVariables.fizi[49]);
                 }
                 if (MyVariables.Entry[50] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_051.XSINT502[j] + InterpolateEPDL97_051.XSINT504[j] + InterpolateEPDL97_051.XSINT515[j] + InterpolateEPDL97_051.XSINT517[j] + InterpolateEPDL97_051.XSINT522[j]) * MyVariables.fizi[50]);
+                    sum += ((InterpolateEPDL97_051.XSINT502[j] + InterpolateEPDL97_051.XSINT504[j] + InterpolateEPDL97_051.XSINT515[j] + InterpolateEPDL97_051.XSINT517[j] + InterpolateEPDL97_051.XSINT522[j]) * MyVariables.fizi[50]);
                 }
                 if (MyVariables.Entry[51] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_052.XSINT502[j] + InterpolateEPDL97_052.XSINT504[j] + InterpolateEPDL97_052.XSINT515[j] + InterpolateEPDL97_052.XSINT517[j] + InterpolateEPDL97_052.XSINT522[j]) * MyVariables.fizi[51]);
+                    sum += ((InterpolateEPDL97_052.XSINT502[j] + InterpolateEPDL97_052.XSINT504[j] + InterpolateEPDL97_052.XSINT515[j] + InterpolateEPDL97_052.XSINT517[j] + InterpolateEPDL97_052.XSINT522[j]) * MyVariables.fizi[51]);
                 }
                 if (MyVariables.Entry[52] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_053.XSINT502[j] + InterpolateEPDL97_053.XSINT504[j] + InterpolateEPDL97_053.XSINT515[j] + InterpolateEPDL97_053.XSINT517[j] + InterpolateEPDL97_053.XSINT522[j]) * MyVariables.fizi[52]);
+                    sum += ((InterpolateEPDL97_053.XSINT502[j] + InterpolateEPDL97_053.XSINT504[j] + InterpolateEPDL97_053.XSINT515[j] + InterpolateEPDL97_053.XSINT517[j] + InterpolateEPDL97_053.XSINT522[j]) * MyVariables.fizi[52]);
                 }
                 if (MyVariables.Entry[53] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_054.XSINT502[j] + InterpolateEPDL97_054.XSINT504[j] + InterpolateEPDL97_054.XSINT515[j] + InterpolateEPDL97_054.XSINT517[j] + InterpolateEPDL97_054.XSINT522[j]) * MyVariables.fizi[53]);
+                    sum += ((InterpolateEPDL97_054.XSINT502[j] + InterpolateEPDL97_054.XSINT504[j] + InterpolateEPDL97_054.XSINT515[j] + InterpolateEPDL97_054.XSINT517[j] + InterpolateEPDL97_054.XSINT522[j]) * MyVariables.fizi[53]);
                 }
                 if (MyVariables.Entry[54] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_055.XSINT502[j] + InterpolateEPDL97_055.XSINT504[j] + InterpolateEPDL97_055.XSINT515[j] + InterpolateEPDL97_055.XSINT517[j] + InterpolateEPDL97_055.XSINT522[j]) * MyVariables.fizi[54]);
+                    sum += ((InterpolateEPDL97_055.XSINT502[j] + InterpolateEPDL97_055.XSINT504[j] + InterpolateEPDL97_055.XSINT515[j] + InterpolateEPDL97_055.XSINT517[j] + InterpolateEPDL97_055.XSINT522[j]) * MyVariables.fizi[54]);
                 }
                 if (MyVariables.Entry[55] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_056.XSINT502[j] + InterpolateEPDL97_056.XSINT504[j] + InterpolateEPDL97_056.XSINT515[j] + InterpolateEPDL97_056.XSINT517[j] + InterpolateEPDL97_056.XSINT522[j]) * MyVariables.fizi[55]);
+                    sum += ((InterpolateEPDL97_056.XSINT502[j] + InterpolateEPDL97_056.XSINT504[j] + InterpolateEPDL97_056.XSINT515[j] + InterpolateEPDL97_056.XSINT517[j] + InterpolateEPDL97_056.XSINT522[j]) * MyVariables.fizi[55]);
                 }
                 if (MyVariables.Entry[56] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_057.XSINT502[j] + InterpolateEPDL97_057.XSINT504[j] + InterpolateEPDL97_057.XSINT515[j] + InterpolateEPDL97_057.XSINT517[j] + InterpolateEPDL97_057.XSINT522[j]) * MyVariables.fizi[56]);
+                    sum += ((InterpolateEPDL97_057.XSINT502[j] + InterpolateEPDL97_057.XSINT504[j] + InterpolateEPDL97_057.XSINT515[j] + InterpolateEPDL97_057.XSINT517[j] + InterpolateEPDL97_057.XSINT522[j]) * MyVariables.fizi[56]);
                 }
                 if (MyVariables.Entry[57] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_058.XSINT502[j] + InterpolateEPDL97_058.XSINT504[j] + InterpolateEPDL97_058.XSINT515[j] + InterpolateEPDL97_058.XSINT517[j] + InterpolateEPDL97_058.XSINT522[j]) * MyVariables.fizi[57]);
+                    sum += ((InterpolateEPDL97_058.XSINT502[j] + InterpolateEPDL97_058.XSINT504[j] + InterpolateEPDL97_058.XSINT515[j] + InterpolateEPDL97_058.XSINT517[j] + InterpolateEPDL97_058.XSINT522[j]) * MyVariables.fizi[57]);
                 }
                 if (MyVariables.Entry[58] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_059.XSINT502[j] + InterpolateEPDL97_059.XSINT504[j] + InterpolateEPDL97_059.XSINT515[j] + InterpolateEPDL97_059.XSINT517[j] + InterpolateEPDL97_059.XSINT522[j]) * MyVariables.fizi[58]);
+                    sum += ((InterpolateEPDL97_059.XSINT502[j] + InterpolateEPDL97_059.XSINT504[j] + InterpolateEPDL97_059.XSINT515[j] + InterpolateEPDL97_059.XSINT517[j] + InterpolateEPDL97_059.XSINT522[j]) * MyVariables.fizi[58]);
                 }
                 if (MyVariables.Entry[59] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_060.XSINT502[j] + InterpolateEPDL97_060.XSINT504[j] + InterpolateEPDL97_060.XSINT515[j] + InterpolateEPDL97_060.XSINT517[j] + InterpolateEPDL97_060.XSINT522[j]) * MyVariables.fizi[59]);
+                    sum += ((InterpolateEPDL97_060.XSINT502[j] + InterpolateEPDL97_060.XSINT504[j] + InterpolateEPDL97_060.XSINT515[j] + InterpolateEPDL97_060.XSINT517[j] + InterpolateEPDL97_060.XSINT522[j]) * MyVariables.fizi[59]);
                 }
                 if (MyVariables.Entry[60] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_061.XSINT502[j] + InterpolateEPDL97_061.XSINT504[j] + InterpolateEPDL97_061.XSINT515[j] + InterpolateEPDL97_061.XSINT517[j] + InterpolateEPDL97_061.XSINT522[j]) * MyVariables.fizi[60]);
+                    sum += ((InterpolateEPDL97_061.XSINT502[j] + InterpolateEPDL97_061.XSINT504[j] + InterpolateEPDL97_061.XSINT515[j] + InterpolateEPDL97_061.XSINT517[j] + InterpolateEPDL97_061.XSINT522[j]) * MyVariables.fizi[60]);
                 }
                 if (MyVariables.Entry[61] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_062.XSINT502[j] + InterpolateEPDL97_062.XSINT504[j] + InterpolateEPDL97_062.XSINT515[j] + InterpolateEPDL97_062.XSINT517[j] + InterpolateEPDL97_062.XSINT522[j]) * MyVariables.fizi[61]);
+                    sum += ((InterpolateEPDL97_062.XSINT502[j] + InterpolateEPDL97_062.XSINT504[j] + InterpolateEPDL97_062.XSINT515[j] + InterpolateEPDL97_062.XSINT517[j] + InterpolateEPDL97_062.XSINT522[j]) * MyVariables.fizi[61]);
                 }
                 if (MyVariables.Entry[62] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_063.XSINT502[j] + InterpolateEPDL97_063.XSINT504[j] + InterpolateEPDL97_063.XSINT515[j] + InterpolateEPDL97_063.XSINT517[j] + InterpolateEPDL97_063.XSINT522[j]) * MyVariables.fizi[62]);
+                    sum += ((InterpolateEPDL97_063.XSINT502[j] + InterpolateEPDL97_063.XSINT504[j] + InterpolateEPDL97_063.XSINT515[j] + InterpolateEPDL97_063.XSINT517[j] + InterpolateEPDL97_063.XSINT522[j]) * MyVariables.fizi[62]);
                 }
                 if (MyVariables.Entry[63] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_064.XSINT502[j] + InterpolateEPDL97_064.XSINT504[j] + InterpolateEPDL97_064.XSINT515[j] + InterpolateEPDL97_064.XSINT517[j] + InterpolateEPDL97_064.XSINT522[j]) * MyVariables.fizi[63]);
+                    sum += ((InterpolateEPDL97_064.XSINT502[j] + InterpolateEPDL97_064.XSINT504[j] + InterpolateEPDL97_064.XSINT515[j] + InterpolateEPDL97_064.XSINT517[j] + InterpolateEPDL97_064.XSINT522[j]) * MyVariables.fizi[63]);
                 }
                 if (MyVariables.Entry[64] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_065.XSINT502[j] + InterpolateEPDL97_065.XSINT504[j] + InterpolateEPDL97_065.XSINT515[j] + InterpolateEPDL97_065.XSINT517[j] + InterpolateEPDL97_065.XSINT522[j]) * MyVariables.fizi[64]);
+                    sum += ((InterpolateEPDL97_065.XSINT502[j] + InterpolateEPDL97_065.XSINT504[j] + InterpolateEPDL97_065.XSINT515[j] + InterpolateEPDL97_065.XSINT517[j] + InterpolateEPDL97_065.XSINT522[j]) * MyVariables.fizi[64]);
                 }
                 if (MyVariables.Entry[65] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_066.XSINT502[j] + InterpolateEPDL97_066.XSINT504[j] + InterpolateEPDL97_066.XSINT515[j] + InterpolateEPDL97_066.XSINT517[j] + InterpolateEPDL97_066.XSINT522[j]) * MyVariables.fizi[65]);
+                    sum += ((InterpolateEPDL97_066.XSINT502[j] + InterpolateEPDL97_066.XSINT504[j] + InterpolateEPDL97_066.XSINT515[j] + InterpolateEPDL97_066.XSINT517[j] + InterpolateEPDL97_066.XSINT522[j]) * MyVariables.fizi[65]);
                 }
                 if (MyVariables.Entry[66] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_067.XSINT502[j] + InterpolateEPDL97_067.XSINT504[j] + InterpolateEPDL97_067.XSINT515[j] + InterpolateEPDL97_067.XSINT517[j] + InterpolateEPDL97_067.XSINT522[j]) * MyVariables.fizi[66]);
+                    sum += ((InterpolateEPDL97_067.XSINT502[j] + InterpolateEPDL97_067.XSINT504[j] + InterpolateEPDL97_067.XSINT515[j] + InterpolateEPDL97_067.XSINT517[j] + InterpolateEPDL97_067.XSINT522[j]) * MyVariables.fizi[66]);
                 }
                 if (MyVariables.Entry[67] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_068.XSINT502[j] + InterpolateEPDL97_068.XSINT504[j] + InterpolateEPDL97_068.XSINT515[j] + InterpolateEPDL97_068.XSINT517[j] + InterpolateEPDL97_068.XSINT522[j]) * MyVariables.fizi[67]);
+                    sum += ((InterpolateEPDL97_068.XSINT502[j] + InterpolateEPDL97_068.XSINT504[j] + InterpolateEPDL97_068.XSINT515[j] + InterpolateEPDL97_068.XSINT517[j] + InterpolateEPDL97_068.XSINT522[j]) * MyVariables.fizi[67]);
                 }
                 if (MyVariables.Entry[68] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_069.XSINT502[j] + InterpolateEPDL97_069.XSINT504[j] + InterpolateEPDL97_069.XSINT515[j] + InterpolateEPDL97_069.XSINT517[j] + InterpolateEPDL97_069.XSINT522[j]) * MyVariables.fizi[68]);
+                    sum += ((InterpolateEPDL97_069.XSINT502[j] + InterpolateEPDL97_069.XSINT504[j] + InterpolateEPDL97_069.XSINT515[j] + InterpolateEPDL97_069.XSINT517[j] + InterpolateEPDL97_069.XSINT522[j]) * MyVariables.fizi[68]);
                 }
                 if (MyVariables.Entry[69] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_070.XSINT502[j] + InterpolateEPDL97_070.XSINT504[j] + InterpolateEPDL97_070.XSINT515[j] + InterpolateEPDL97_070.XSINT517[j] + InterpolateEPDL97_070.XSINT522[j]) * MyVariables.fizi[69]);
+                    sum += ((InterpolateEPDL97_070.XSINT502[j] + InterpolateEPDL97_070.XSINT504[j] + InterpolateEPDL97_070.XSINT515[j] + InterpolateEPDL97_070.XSINT517[j] + InterpolateEPDL97_070.XSINT522[j]) * MyVariables.fizi[69]);
                 }
                 if (MyVariables.Entry[70] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_071.XSINT502[j] + InterpolateEPDL97_071.XSINT504[j] + InterpolateEPDL97_071.XSINT515[j] + InterpolateEPDL97_071.XSINT517[j] + InterpolateEPDL97_071.XSINT522[j]) * MyVariables.fizi[70]);
+                    sum += ((InterpolateEPDL97_071.XSINT502[j] + InterpolateEPDL97_071.XSINT504[j] + InterpolateEPDL97_071.XSINT515[j] + InterpolateEPDL97_071.XSINT517[j] + InterpolateEPDL97_071.XSINT522[j]) * MyVariables.fizi[70]);
                 }
                 if (MyVariables.Entry[71] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_072.XSINT502[j] + InterpolateEPDL97_072.XSINT504[j] + InterpolateEPDL97_072.XSINT515[j] + InterpolateEPDL97_072.XSINT517[j] + InterpolateEPDL97_072.XSINT522[j]) * MyVariables.fizi[71]);
+                    sum += ((InterpolateEPDL97_072.XSINT502[j] + InterpolateEPDL97_072.XSINT504[j] + InterpolateEPDL97_072.XSINT515[j] + InterpolateEPDL97_072.XSINT517[j] + InterpolateEPDL97_072.XSINT522[j]) * MyVariables.fizi[71]);
                 }
                 if (MyVariables.Entry[72] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_073.XSINT502[j] + InterpolateEPDL97_073.XSINT504[j] + InterpolateEPDL97_073.XSINT515[j] + InterpolateEPDL97_073.XSINT517[j] + InterpolateEPDL97_073.XSINT522[j]) * MyVariables.fizi[72]);
+                    sum += ((InterpolateEPDL97_073.XSINT502[j] + InterpolateEPDL97_073.XSINT504[j] + InterpolateEPDL97_073.XSINT515[j] + InterpolateEPDL97_073.XSINT517[j] + InterpolateEPDL97_073.XSINT522[j]) * MyVariables.fizi[72]);
                 }
                 if (MyVariables.Entry[73] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_074.XSINT502[j] + InterpolateEPDL97_074.XSINT504[j] + InterpolateEPDL97_074.XSINT515[j] + InterpolateEPDL97_074.XSINT517[j] + InterpolateEPDL97_074.XSINT522[j]) * MyVariables.fizi[73]);
+                    sum += ((InterpolateEPDL97_074.XSINT502[j] + InterpolateEPDL97_074.XSINT504[j] + InterpolateEPDL97_074.XSINT515[j] + InterpolateEPDL97_074.XSINT517[j] + InterpolateEPDL97_074.XSINT522[j]) * MyVariables.fizi[73]);
                 }
                 if (MyVariables.Entry[74] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_075.XSINT502[j] + InterpolateEPDL97_075.XSINT504[j] + InterpolateEPDL97_075.XSINT515[j] + InterpolateEPDL97_075.XSINT517[j] + InterpolateEPDL97_075.XSINT522[j]) * MyVariables.fizi[74]);
+                    sum += ((InterpolateEPDL97_075.XSINT502[j] + InterpolateEPDL97_075.XSINT504[j] + InterpolateEPDL97_075.XSINT515[j] + InterpolateEPDL97_075.XSINT517[j] + InterpolateEPDL97_075.XSINT522[j]) * MyVariables.fizi[74]);
                 }
                 if (MyVariables.Entry[75] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_076.XSINT502[j] + InterpolateEPDL97_076.XSINT504[j] + InterpolateEPDL97_076.XSINT515[j] + InterpolateEPDL97_076.XSINT517[j] + InterpolateEPDL97_076.XSINT522[j]) * MyVariables.fizi[75]);
+                    sum += ((InterpolateEPDL97_076.XSINT502[j] + InterpolateEPDL97_076.XSINT504[j] + InterpolateEPDL97_076.XSINT515[j] + InterpolateEPDL97_076.XSINT517[j] + InterpolateEPDL97_076.XSINT522[j]) * MyVariables.fizi[75]);
                 }
                 if (MyVariables.Entry[76] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_077.XSINT502[j] + InterpolateEPDL97_077.XSINT504[j] + InterpolateEPDL97_077.XSINT515[j] + InterpolateEPDL97_077.XSINT517[j] + InterpolateEPDL97_077.XSINT522[j]) * MyVariables.fizi[76]);
+                    sum += ((InterpolateEPDL97_077.XSINT502[j] + InterpolateEPDL97_077.XSINT504[j] + InterpolateEPDL97_077.XSINT515[j] + InterpolateEPDL97_077.XSINT517[j] + InterpolateEPDL97_077.XSINT522[j]) * MyVariables.fizi[76]);
                 }
                 if (MyVariables.Entry[77] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_078.XSINT502[j] + InterpolateEPDL97_078.XSINT504[j] + InterpolateEPDL97_078.XSINT515[j] + InterpolateEPDL97_078.XSINT517[j] + InterpolateEPDL97_078.XSINT522[j]) * MyVariables.fizi[77]);
+                    sum += ((InterpolateEPDL97_078.XSINT502[j] + InterpolateEPDL97_078.XSINT504[j] + InterpolateEPDL97_078.XSINT515[j] + InterpolateEPDL97_078.XSINT517[j] + InterpolateEPDL97_078.XSINT522[j]) * MyVariables.fizi[77]);
                 }
                 if (MyVariables.Entry[78] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_079.XSINT502[j] + InterpolateEPDL97_079.XSINT504[j] + InterpolateEPDL97_079.XSINT515[j] + InterpolateEPDL97_079.XSINT517[j] + InterpolateEPDL97_079.XSINT522[j]) * MyVariables.fizi[78]);
+                    sum += ((InterpolateEPDL97_079.XSINT502[j] + InterpolateEPDL97_079.XSINT504[j] + InterpolateEPDL97_079.XSINT515[j] + InterpolateEPDL97_079.XSINT517[j] + InterpolateEPDL97_079.XSINT522[j]) * MyVariables.fizi[78]);
                 }
                 if (MyVariables.Entry[79] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_080.XSINT502[j] + InterpolateEPDL97_080.XSINT504[j] + InterpolateEPDL97_080.XSINT515[j] + InterpolateEPDL97_080.XSINT517[j] + InterpolateEPDL97_080.XSINT522[j]) * MyVariables.fizi[79]);
+                    sum += ((InterpolateEPDL97_080.XSINT502[j] + InterpolateEPDL97_080.XSINT504[j] + InterpolateEPDL97_080.XSINT515[j] + InterpolateEPDL97_080.XSINT517[j] + InterpolateEPDL97_080.XSINT522[j]) * MyVariables.fizi[79]);
                 }
                 if (MyVariables.Entry[80] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_081.XSINT502[j] + InterpolateEPDL97_081.XSINT504[j] + InterpolateEPDL97_081.XSINT515[j] + InterpolateEPDL97_081.XSINT517[j] + InterpolateEPDL97_081.XSINT522[j]) * MyVariables.fizi[80]);
+                    sum += ((InterpolateEPDL97_081.XSINT502[j] + InterpolateEPDL97_081.XSINT504[j] + InterpolateEPDL97_081.XSINT515[j] + InterpolateEPDL97_081.XSINT517[j] + InterpolateEPDL97_081.XSINT522[j]) * MyVariables.fizi[80]);
                 }
                 if (MyVariables.Entry[81] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_082.XSINT502[j] + InterpolateEPDL97_082.XSINT504[j] + InterpolateEPDL97_082.XSINT515[j] + InterpolateEPDL97_082.XSINT517[j] + InterpolateEPDL97_082.XSINT522[j]) * MyVariables.fizi[81]);
+                    sum += ((InterpolateEPDL97_082.XSINT502[j] + InterpolateEPDL97_082.XSINT504[j] + InterpolateEPDL97_082.XSINT515[j] + InterpolateEPDL97_082.XSINT517[j] + InterpolateEPDL97_082.XSINT522[j]) * MyVariables.fizi[81]);
                 }
                 if (MyVariables.Entry[82] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_083.XSINT502[j] + InterpolateEPDL97_083.XSINT504[j] + InterpolateEPDL97_083.XSINT515[j] + InterpolateEPDL97_083.XSINT517[j] + InterpolateEPDL97_083.XSINT522[j]) * MyVariables.fizi[82]);
+                    sum += ((InterpolateEPDL97_083.XSINT502[j] + InterpolateEPDL97_083.XSINT504[j] + InterpolateEPDL97_083.XSINT515[j] + InterpolateEPDL97_083.XSINT517[j] + InterpolateEPDL97_083.XSINT522[j]) * MyVariables.fizi[82]);
                 }
                 if (MyVariables.Entry[83] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_084.XSINT502[j] + InterpolateEPDL97_084.XSINT504[j] + InterpolateEPDL97_084.XSINT515[j] + InterpolateEPDL97_084.XSINT517[j] + InterpolateEPDL97_084.XSINT522[j]) * MyVariables.fizi[83]);
+                    sum += ((InterpolateEPDL97_084.XSINT502[j] + InterpolateEPDL97_084.XSINT504[j] + InterpolateEPDL97_084.XSINT515[j] + InterpolateEPDL97_084.XSINT517[j] + InterpolateEPDL97_084.XSINT522[j]) * MyVariables.fizi[83]);
                 }
                 if (MyVariables.Entry[84] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_085.XSINT502[j] + InterpolateEPDL97_085.XSINT504[j] + InterpolateEPDL97_085.XSINT515[j] + InterpolateEPDL97_085.XSINT517[j] + InterpolateEPDL97_085.XSINT522[j]) * MyVariables.fizi[84]);
+                    sum += ((InterpolateEPDL97_085.XSINT502[j] + InterpolateEPDL97_085.XSINT504[j] + InterpolateEPDL97_085.XSINT515[j] + InterpolateEPDL97_085.XSINT517[j] + InterpolateEPDL97_085.XSINT522[j]) * MyVariables.fizi[84]);
                 }
                 if (MyVariables.Entry[85] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_086.XSINT502[j] + InterpolateEPDL97_086.XSINT504[j] + InterpolateEPDL97_086.XSINT515[j] + InterpolateEPDL97_086.XSINT517[j] + InterpolateEPDL97_086.XSINT522[j]) * MyVariables.fizi[85]);
+                    sum += ((InterpolateEPDL97_086.XSINT502[j] + InterpolateEPDL97_086.XSINT504[j] + InterpolateEPDL97_086.XSINT515[j] + InterpolateEPDL97_086.XSINT517[j] + InterpolateEPDL97_086.XSINT522[j]) * MyVariables.fizi[85]);
                 }
                 if (MyVariables.Entry[86] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_087.XSINT502[j] + InterpolateEPDL97_087.XSINT504[j] + InterpolateEPDL97_087.XSINT515[j] + InterpolateEPDL97_087.XSINT517[j] + InterpolateEPDL97_087.XSINT522[j]) * MyVariables.fizi[86]);
+                    sum += ((InterpolateEPDL97_087.XSINT502[j] + InterpolateEPDL97_087.XSINT504[j] + InterpolateEPDL97_087.XSINT515[j] + InterpolateEPDL97_087.XSINT517[j] + InterpolateEPDL97_087.XSINT522[j]) * MyVariables.fizi[86]);
                 }
                 if (MyVariables.Entry[87] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_088.XSINT502[j] + InterpolateEPDL97_088.XSINT504[j] + InterpolateEPDL97_088.XSINT515[j] + InterpolateEPDL97_088.XSINT517[j] + InterpolateEPDL97_088.XSINT522[j]) * MyVariables.fizi[87]);
+                    sum += ((InterpolateEPDL97_088.XSINT502[j] + InterpolateEPDL97_088.XSINT504[j] + InterpolateEPDL97_088.XSINT515[j] + InterpolateEPDL97_088.XSINT517[j] + InterpolateEPDL97_088.XSINT522[j]) * MyVariables.fizi[87]);
                 }
                 if (MyVariables.Entry[88] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_089.XSINT502[j] + InterpolateEPDL97_089.XSINT504[j] + InterpolateEPDL97_089.XSINT515[j] + InterpolateEPDL97_089.XSINT517[j] + InterpolateEPDL97_089.XSINT522[j]) * MyVariables.fizi[88]);
+                    sum += ((InterpolateEPDL97_089.XSINT502[j] + InterpolateEPDL97_089.XSINT504[j] + InterpolateEPDL97_089.XSINT515[j] + InterpolateEPDL97_089.XSINT517[j] + InterpolateEPDL97_089.XSINT522[j]) * MyVariables.fizi[88]);
                 }
                 if (MyVariables.Entry[89] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_090.XSINT502[j] + InterpolateEPDL97_090.XSINT504[j] + InterpolateEPDL97_090.XSINT515[j] + InterpolateEPDL97_090.XSINT517[j] + InterpolateEPDL97_090.XSINT522[j]) * MyVariables.fizi[89]);
+                    sum += ((InterpolateEPDL97_090.XSINT502[j] + InterpolateEPDL97_090.XSINT504[j] + InterpolateEPDL97_090.XSINT515[j] + InterpolateEPDL97_090.XSINT517[j] + InterpolateEPDL97_090.XSINT522[j]) * MyVariables.fizi[89]);
                 }
                 if (MyVariables.Entry[90] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_091.XSINT502[j] + InterpolateEPDL97_091.XSINT504[j] + InterpolateEPDL97_091.XSINT515[j] + InterpolateEPDL97_091.XSINT517[j] + InterpolateEPDL97_091.XSINT522[j]) * MyVariables.fizi[90]);
+                    sum += ((InterpolateEPDL97_091.XSINT502[j] + InterpolateEPDL97_091.XSINT504[j] + InterpolateEPDL97_091.XSINT515[j] + InterpolateEPDL97_091.XSINT517[j] + InterpolateEPDL97_091.XSINT522[j]) * MyVariables.fizi[90]);
                 }
                 if (MyVariables.Entry[91] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_092.XSINT502[j] + InterpolateEPDL97_092.XSINT504[j] + InterpolateEPDL97_092.XSINT515[j] + InterpolateEPDL97_092.XSINT517[j] + InterpolateEPDL97_092.XSINT522[j]) * MyVariables.fizi[91]);
+                    sum += ((InterpolateEPDL97_092.XSINT502[j] + InterpolateEPDL97_092.XSINT504[j] + InterpolateEPDL97_092.XSINT515[j] + InterpolateEPDL97_092.XSINT517[j] + InterpolateEPDL97_092.XSINT522[j]) * MyVariables.fizi[91]);
                 }
                 if (MyVariables.Entry[92] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_093.XSINT502[j] + InterpolateEPDL97_093.XSINT504[j] + InterpolateEPDL97_093.XSINT515[j] + InterpolateEPDL97_093.XSINT517[j] + InterpolateEPDL97_093.XSINT522[j]) * MyVariables.fizi[92]);
+                    sum += ((InterpolateEPDL97_093.XSINT502[j] + InterpolateEPDL97_093.XSINT504[j] + InterpolateEPDL97_093.XSINT515[j] + InterpolateEPDL97_093.XSINT517[j] + InterpolateEPDL97_093.XSINT522[j]) * MyVariables.fizi[92]);
                 }
                 if (MyVariables.Entry[93] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_094.XSINT502[j] + InterpolateEPDL97_094.XSINT504[j] + InterpolateEPDL97_094.XSINT515[j] + InterpolateEPDL97_094.XSINT517[j] + InterpolateEPDL97_094.XSINT522[j]) * MyVariables.fizi[93]);
+                    sum += ((InterpolateEPDL97_094.XSINT502[j] + InterpolateEPDL97_094.XSINT504[j] + InterpolateEPDL97_094.XSINT515[j] + InterpolateEPDL97_094.XSINT517[j] + InterpolateEPDL97_094.XSINT522[j]) * MyVariables.fizi[93]);
                 }
                 if (MyVariables.Entry[94] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_095.XSINT502[j] + InterpolateEPDL97_095.XSINT504[j] + InterpolateEPDL97_095.XSINT515[j] + InterpolateEPDL97_095.XSINT517[j] + InterpolateEPDL97_095.XSINT522[j]) * MyVariables.fizi[94]);
+                    sum += ((InterpolateEPDL97_095.XSINT502[j] + InterpolateEPDL97_095.XSINT504[j] + InterpolateEPDL97_095.XSINT515[j] + InterpolateEPDL97_095.XSINT517[j] + InterpolateEPDL97_095.XSINT522[j]) * MyVariables.fizi[94]);
                 }
                 if (MyVariables.Entry[95] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_096.XSINT502[j] + InterpolateEPDL97_096.XSINT504[j] + InterpolateEPDL97_096.XSINT515[j] + InterpolateEPDL97_096.XSINT517[j] + InterpolateEPDL97_096.XSINT522[j]) * MyVariables.fizi[95]);
+                    sum += ((InterpolateEPDL97_096.XSINT502[j] + InterpolateEPDL97_096.XSINT504[j] + InterpolateEPDL97_096.XSINT515[j] + InterpolateEPDL97_096.XSINT517[j] + InterpolateEPDL97_096.XSINT522[j]) * MyVariables.fizi[95]);
                 }
                 if (MyVariables.Entry[96] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_097.XSINT502[j] + InterpolateEPDL97_097.XSINT504[j] + InterpolateEPDL97_097.XSINT515[j] + InterpolateEPDL97_097.XSINT517[j] + InterpolateEPDL97_097.XSINT522[j]) * MyVariables.fizi[96]);
+                    sum += ((InterpolateEPDL97_097.XSINT502[j] + InterpolateEPDL97_097.XSINT504[j] + InterpolateEPDL97_097.XSINT515[j] + InterpolateEPDL97_097.XSINT517[j] + InterpolateEPDL97_097.XSINT522[j]) * MyVariables.fizi[96]);
                 }
                 if (MyVariables.Entry[97] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_098.XSINT502[j] + InterpolateEPDL97_098.XSINT504[j] + InterpolateEPDL97_098.XSINT515[j] + InterpolateEPDL97_098.XSINT517[j] + InterpolateEPDL97_098.XSINT522[j]) * MyVariables.fizi[97]);
+                    sum += ((InterpolateEPDL97_098.XSINT502[j] + InterpolateEPDL97_098.XSINT504[j] + InterpolateEPDL97_098.XSINT515[j] + InterpolateEPDL97_098.XSINT517[j] + InterpolateEPDL97_098.XSINT522[j]) * MyVariables.fizi[97]);
                 }
                 if (MyVariables.Entry[98] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_099.XSINT502[j] + InterpolateEPDL97_099.XSINT504[j] + InterpolateEPDL97_099.XSINT515[j] + InterpolateEPDL97_099.XSINT517[j] + InterpolateEPDL97_099.XSINT522[j]) * MyVariables.fizi[98]);
+                    sum += ((InterpolateEPDL97_099.XSINT502[j] + InterpolateEPDL97_099.XSINT504[j] + InterpolateEPDL97_099.XSINT515[j] + InterpolateEPDL97_099.XSINT517[j] + InterpolateEPDL97_099.XSINT522[j]) * MyVariables.fizi[98]);
                 }
                 if (MyVariables.Entry[99] > 0.0)
                 {
-                    num += ((InterpolateEPDL97_100.XSINT502[j] + InterpolateEPDL97_100.XSINT504[j] + InterpolateEPDL97_100.XSINT515[j] + InterpolateEPDL97_100.XSINT517[j] + InterpolateEPDL97_100.XSINT522[j]) * MyVariables.fizi[99]);
+                    sum += ((InterpolateEPDL97_100.XSINT502[j] + InterpolateEPDL97_100.XSINT504[j] + InterpolateEPDL97_100.XSINT515[j] + InterpolateEPDL97_100.XSINT517[j] + InterpolateEPDL97_100.XSINT522[j]) * MyVariables.fizi[99]);
                 }
                 // One value per energy, in order, which gives XSEle the same length as EnergyList
                 // on this path too.
-                MyVariables.XSEle.Add(num);
+                MyVariables.XSEle.Add(sum);
             }
         }
 

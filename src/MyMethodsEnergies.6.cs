@@ -30,11 +30,11 @@ namespace ObriTra
             // InterpolateEPDL97_001.
             if (MyVariables.Entry[0] > 0.0)
             {
-                // Count is read once, before the loop. For an empty edge list num1 is -1, so the
-                // loop body never runs and nothing is added.
-                int num1 = InterpolateEPDL97_001.XrayEdgeEnergies.Count - 1;
+                // Count is read once, before the loop. For an empty edge list lastIndex is -1, so
+                // the loop body never runs and nothing is added.
+                int lastIndex = InterpolateEPDL97_001.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
                     double xrayEdgeEnergy = InterpolateEPDL97_001.XrayEdgeEnergies[index];
                     // Edges below 1.0 get no points, and an edge of exactly 1.0 does. Every
@@ -61,9 +61,9 @@ namespace ObriTra
             // them.
             if (MyVariables.Entry[1] > 0.0)
             {
-                int num1 = InterpolateEPDL97_002.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_002.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
                     double xrayEdgeEnergy = InterpolateEPDL97_002.XrayEdgeEnergies[index];
                     if (xrayEdgeEnergy >= 1.0)
@@ -77,15 +77,15 @@ namespace ObriTra
             // Edges from InterpolateEPDL97_003 are added only when Entry[2] is above zero.
             if (MyVariables.Entry[2] > 0.0)
             {
-                int num1 = InterpolateEPDL97_003.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_003.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_003.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_003.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -94,15 +94,15 @@ namespace ObriTra
             // index.
             if (MyVariables.Entry[3] > 0.0)
             {
-                int num1 = InterpolateEPDL97_004.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_004.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_004.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_004.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -111,15 +111,15 @@ namespace ObriTra
             // them.
             if (MyVariables.Entry[4] > 0.0)
             {
-                int num1 = InterpolateEPDL97_005.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_005.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_005.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_005.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -127,15 +127,15 @@ namespace ObriTra
             // Edges from InterpolateEPDL97_006 are added only when Entry[5] is above zero.
             if (MyVariables.Entry[5] > 0.0)
             {
-                int num1 = InterpolateEPDL97_006.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_006.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_006.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_006.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -144,15 +144,15 @@ namespace ObriTra
             // index.
             if (MyVariables.Entry[6] > 0.0)
             {
-                int num1 = InterpolateEPDL97_007.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_007.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_007.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_007.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -161,15 +161,15 @@ namespace ObriTra
             // them.
             if (MyVariables.Entry[7] > 0.0)
             {
-                int num1 = InterpolateEPDL97_008.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_008.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_008.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_008.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -177,15 +177,15 @@ namespace ObriTra
             // Edges from InterpolateEPDL97_009 are added only when Entry[8] is above zero.
             if (MyVariables.Entry[8] > 0.0)
             {
-                int num1 = InterpolateEPDL97_009.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_009.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_009.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_009.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -194,15 +194,15 @@ namespace ObriTra
             // index.
             if (MyVariables.Entry[9] > 0.0)
             {
-                int num1 = InterpolateEPDL97_010.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_010.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_010.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_010.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -211,15 +211,15 @@ namespace ObriTra
             // them.
             if (MyVariables.Entry[10] > 0.0)
             {
-                int num1 = InterpolateEPDL97_011.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_011.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_011.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_011.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -227,15 +227,15 @@ namespace ObriTra
             // Edges from InterpolateEPDL97_012 are added only when Entry[11] is above zero.
             if (MyVariables.Entry[11] > 0.0)
             {
-                int num1 = InterpolateEPDL97_012.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_012.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_012.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_012.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -244,15 +244,15 @@ namespace ObriTra
             // index.
             if (MyVariables.Entry[12] > 0.0)
             {
-                int num1 = InterpolateEPDL97_013.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_013.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_013.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_013.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -261,15 +261,15 @@ namespace ObriTra
             // them.
             if (MyVariables.Entry[13] > 0.0)
             {
-                int num1 = InterpolateEPDL97_014.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_014.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_014.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_014.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -277,15 +277,15 @@ namespace ObriTra
             // Edges from InterpolateEPDL97_015 are added only when Entry[14] is above zero.
             if (MyVariables.Entry[14] > 0.0)
             {
-                int num1 = InterpolateEPDL97_015.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_015.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_015.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_015.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -294,15 +294,15 @@ namespace ObriTra
             // index.
             if (MyVariables.Entry[15] > 0.0)
             {
-                int num1 = InterpolateEPDL97_016.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_016.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_016.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_016.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -311,15 +311,15 @@ namespace ObriTra
             // them.
             if (MyVariables.Entry[16] > 0.0)
             {
-                int num1 = InterpolateEPDL97_017.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_017.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_017.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_017.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -327,15 +327,15 @@ namespace ObriTra
             // Edges from InterpolateEPDL97_018 are added only when Entry[17] is above zero.
             if (MyVariables.Entry[17] > 0.0)
             {
-                int num1 = InterpolateEPDL97_018.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_018.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_018.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_018.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -344,15 +344,15 @@ namespace ObriTra
             // index.
             if (MyVariables.Entry[18] > 0.0)
             {
-                int num1 = InterpolateEPDL97_019.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_019.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_019.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_019.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -361,15 +361,15 @@ namespace ObriTra
             // them.
             if (MyVariables.Entry[19] > 0.0)
             {
-                int num1 = InterpolateEPDL97_020.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_020.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_020.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_020.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -377,15 +377,15 @@ namespace ObriTra
             // Edges from InterpolateEPDL97_021 are added only when Entry[20] is above zero.
             if (MyVariables.Entry[20] > 0.0)
             {
-                int num1 = InterpolateEPDL97_021.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_021.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_021.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_021.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -394,15 +394,15 @@ namespace ObriTra
             // index.
             if (MyVariables.Entry[21] > 0.0)
             {
-                int num1 = InterpolateEPDL97_022.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_022.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_022.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_022.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -411,15 +411,15 @@ namespace ObriTra
             // them.
             if (MyVariables.Entry[22] > 0.0)
             {
-                int num1 = InterpolateEPDL97_023.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_023.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_023.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_023.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -427,15 +427,15 @@ namespace ObriTra
             // Edges from InterpolateEPDL97_024 are added only when Entry[23] is above zero.
             if (MyVariables.Entry[23] > 0.0)
             {
-                int num1 = InterpolateEPDL97_024.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_024.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_024.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_024.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -444,15 +444,15 @@ namespace ObriTra
             // index.
             if (MyVariables.Entry[24] > 0.0)
             {
-                int num1 = InterpolateEPDL97_025.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_025.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_025.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_025.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -461,15 +461,15 @@ namespace ObriTra
             // them.
             if (MyVariables.Entry[25] > 0.0)
             {
-                int num1 = InterpolateEPDL97_026.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_026.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_026.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_026.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -477,15 +477,15 @@ namespace ObriTra
             // Edges from InterpolateEPDL97_027 are added only when Entry[26] is above zero.
             if (MyVariables.Entry[26] > 0.0)
             {
-                int num1 = InterpolateEPDL97_027.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_027.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_027.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_027.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -494,15 +494,15 @@ namespace ObriTra
             // index.
             if (MyVariables.Entry[27] > 0.0)
             {
-                int num1 = InterpolateEPDL97_028.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_028.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_028.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_028.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -511,15 +511,15 @@ namespace ObriTra
             // them.
             if (MyVariables.Entry[28] > 0.0)
             {
-                int num1 = InterpolateEPDL97_029.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_029.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_029.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_029.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -527,15 +527,15 @@ namespace ObriTra
             // Edges from InterpolateEPDL97_030 are added only when Entry[29] is above zero.
             if (MyVariables.Entry[29] > 0.0)
             {
-                int num1 = InterpolateEPDL97_030.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_030.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_030.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_030.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -544,15 +544,15 @@ namespace ObriTra
             // index.
             if (MyVariables.Entry[30] > 0.0)
             {
-                int num1 = InterpolateEPDL97_031.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_031.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_031.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_031.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -561,15 +561,15 @@ namespace ObriTra
             // them.
             if (MyVariables.Entry[31] > 0.0)
             {
-                int num1 = InterpolateEPDL97_032.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_032.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_032.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_032.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -577,15 +577,15 @@ namespace ObriTra
             // Edges from InterpolateEPDL97_033 are added only when Entry[32] is above zero.
             if (MyVariables.Entry[32] > 0.0)
             {
-                int num1 = InterpolateEPDL97_033.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_033.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_033.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_033.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -594,15 +594,15 @@ namespace ObriTra
             // index.
             if (MyVariables.Entry[33] > 0.0)
             {
-                int num1 = InterpolateEPDL97_034.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_034.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_034.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_034.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -611,15 +611,15 @@ namespace ObriTra
             // them.
             if (MyVariables.Entry[34] > 0.0)
             {
-                int num1 = InterpolateEPDL97_035.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_035.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_035.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_035.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -627,15 +627,15 @@ namespace ObriTra
             // Edges from InterpolateEPDL97_036 are added only when Entry[35] is above zero.
             if (MyVariables.Entry[35] > 0.0)
             {
-                int num1 = InterpolateEPDL97_036.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_036.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_036.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_036.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -644,15 +644,15 @@ namespace ObriTra
             // index.
             if (MyVariables.Entry[36] > 0.0)
             {
-                int num1 = InterpolateEPDL97_037.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_037.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_037.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_037.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -661,15 +661,15 @@ namespace ObriTra
             // them.
             if (MyVariables.Entry[37] > 0.0)
             {
-                int num1 = InterpolateEPDL97_038.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_038.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_038.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_038.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -677,15 +677,15 @@ namespace ObriTra
             // Edges from InterpolateEPDL97_039 are added only when Entry[38] is above zero.
             if (MyVariables.Entry[38] > 0.0)
             {
-                int num1 = InterpolateEPDL97_039.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_039.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_039.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_039.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -694,15 +694,15 @@ namespace ObriTra
             // index.
             if (MyVariables.Entry[39] > 0.0)
             {
-                int num1 = InterpolateEPDL97_040.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_040.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_040.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_040.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -711,15 +711,15 @@ namespace ObriTra
             // them.
             if (MyVariables.Entry[40] > 0.0)
             {
-                int num1 = InterpolateEPDL97_041.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_041.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_041.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_041.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -727,15 +727,15 @@ namespace ObriTra
             // Edges from InterpolateEPDL97_042 are added only when Entry[41] is above zero.
             if (MyVariables.Entry[41] > 0.0)
             {
-                int num1 = InterpolateEPDL97_042.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_042.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_042.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_042.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -744,15 +744,15 @@ namespace ObriTra
             // index.
             if (MyVariables.Entry[42] > 0.0)
             {
-                int num1 = InterpolateEPDL97_043.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_043.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_043.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_043.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -761,15 +761,15 @@ namespace ObriTra
             // them.
             if (MyVariables.Entry[43] > 0.0)
             {
-                int num1 = InterpolateEPDL97_044.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_044.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_044.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_044.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -777,15 +777,15 @@ namespace ObriTra
             // Edges from InterpolateEPDL97_045 are added only when Entry[44] is above zero.
             if (MyVariables.Entry[44] > 0.0)
             {
-                int num1 = InterpolateEPDL97_045.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_045.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_045.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_045.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -794,15 +794,15 @@ namespace ObriTra
             // index.
             if (MyVariables.Entry[45] > 0.0)
             {
-                int num1 = InterpolateEPDL97_046.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_046.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_046.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_046.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -811,15 +811,15 @@ namespace ObriTra
             // them.
             if (MyVariables.Entry[46] > 0.0)
             {
-                int num1 = InterpolateEPDL97_047.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_047.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_047.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_047.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -827,15 +827,15 @@ namespace ObriTra
             // Edges from InterpolateEPDL97_048 are added only when Entry[47] is above zero.
             if (MyVariables.Entry[47] > 0.0)
             {
-                int num1 = InterpolateEPDL97_048.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_048.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_048.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_048.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -844,15 +844,15 @@ namespace ObriTra
             // index.
             if (MyVariables.Entry[48] > 0.0)
             {
-                int num1 = InterpolateEPDL97_049.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_049.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_049.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_049.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -861,15 +861,15 @@ namespace ObriTra
             // them.
             if (MyVariables.Entry[49] > 0.0)
             {
-                int num1 = InterpolateEPDL97_050.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_050.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_050.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_050.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -877,15 +877,15 @@ namespace ObriTra
             // Edges from InterpolateEPDL97_051 are added only when Entry[50] is above zero.
             if (MyVariables.Entry[50] > 0.0)
             {
-                int num1 = InterpolateEPDL97_051.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_051.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_051.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_051.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -894,15 +894,15 @@ namespace ObriTra
             // index.
             if (MyVariables.Entry[51] > 0.0)
             {
-                int num1 = InterpolateEPDL97_052.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_052.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_052.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_052.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -911,15 +911,15 @@ namespace ObriTra
             // them.
             if (MyVariables.Entry[52] > 0.0)
             {
-                int num1 = InterpolateEPDL97_053.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_053.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_053.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_053.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -927,15 +927,15 @@ namespace ObriTra
             // Edges from InterpolateEPDL97_054 are added only when Entry[53] is above zero.
             if (MyVariables.Entry[53] > 0.0)
             {
-                int num1 = InterpolateEPDL97_054.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_054.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_054.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_054.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -944,15 +944,15 @@ namespace ObriTra
             // index.
             if (MyVariables.Entry[54] > 0.0)
             {
-                int num1 = InterpolateEPDL97_055.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_055.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_055.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_055.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -961,15 +961,15 @@ namespace ObriTra
             // them.
             if (MyVariables.Entry[55] > 0.0)
             {
-                int num1 = InterpolateEPDL97_056.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_056.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_056.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_056.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -977,15 +977,15 @@ namespace ObriTra
             // Edges from InterpolateEPDL97_057 are added only when Entry[56] is above zero.
             if (MyVariables.Entry[56] > 0.0)
             {
-                int num1 = InterpolateEPDL97_057.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_057.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_057.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_057.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -994,15 +994,15 @@ namespace ObriTra
             // index.
             if (MyVariables.Entry[57] > 0.0)
             {
-                int num1 = InterpolateEPDL97_058.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_058.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_058.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_058.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1011,15 +1011,15 @@ namespace ObriTra
             // them.
             if (MyVariables.Entry[58] > 0.0)
             {
-                int num1 = InterpolateEPDL97_059.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_059.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_059.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_059.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1027,15 +1027,15 @@ namespace ObriTra
             // Edges from InterpolateEPDL97_060 are added only when Entry[59] is above zero.
             if (MyVariables.Entry[59] > 0.0)
             {
-                int num1 = InterpolateEPDL97_060.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_060.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_060.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_060.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1044,15 +1044,15 @@ namespace ObriTra
             // index.
             if (MyVariables.Entry[60] > 0.0)
             {
-                int num1 = InterpolateEPDL97_061.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_061.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_061.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_061.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1061,15 +1061,15 @@ namespace ObriTra
             // them.
             if (MyVariables.Entry[61] > 0.0)
             {
-                int num1 = InterpolateEPDL97_062.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_062.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_062.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_062.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1077,15 +1077,15 @@ namespace ObriTra
             // Edges from InterpolateEPDL97_063 are added only when Entry[62] is above zero.
             if (MyVariables.Entry[62] > 0.0)
             {
-                int num1 = InterpolateEPDL97_063.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_063.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_063.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_063.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1094,15 +1094,15 @@ namespace ObriTra
             // index.
             if (MyVariables.Entry[63] > 0.0)
             {
-                int num1 = InterpolateEPDL97_064.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_064.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_064.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_064.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1111,15 +1111,15 @@ namespace ObriTra
             // them.
             if (MyVariables.Entry[64] > 0.0)
             {
-                int num1 = InterpolateEPDL97_065.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_065.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_065.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_065.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1127,15 +1127,15 @@ namespace ObriTra
             // Edges from InterpolateEPDL97_066 are added only when Entry[65] is above zero.
             if (MyVariables.Entry[65] > 0.0)
             {
-                int num1 = InterpolateEPDL97_066.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_066.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_066.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_066.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1144,15 +1144,15 @@ namespace ObriTra
             // index.
             if (MyVariables.Entry[66] > 0.0)
             {
-                int num1 = InterpolateEPDL97_067.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_067.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_067.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_067.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1161,15 +1161,15 @@ namespace ObriTra
             // them.
             if (MyVariables.Entry[67] > 0.0)
             {
-                int num1 = InterpolateEPDL97_068.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_068.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_068.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_068.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1177,15 +1177,15 @@ namespace ObriTra
             // Edges from InterpolateEPDL97_069 are added only when Entry[68] is above zero.
             if (MyVariables.Entry[68] > 0.0)
             {
-                int num1 = InterpolateEPDL97_069.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_069.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_069.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_069.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1194,15 +1194,15 @@ namespace ObriTra
             // index.
             if (MyVariables.Entry[69] > 0.0)
             {
-                int num1 = InterpolateEPDL97_070.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_070.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_070.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_070.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1211,15 +1211,15 @@ namespace ObriTra
             // them.
             if (MyVariables.Entry[70] > 0.0)
             {
-                int num1 = InterpolateEPDL97_071.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_071.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_071.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_071.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1227,15 +1227,15 @@ namespace ObriTra
             // Edges from InterpolateEPDL97_072 are added only when Entry[71] is above zero.
             if (MyVariables.Entry[71] > 0.0)
             {
-                int num1 = InterpolateEPDL97_072.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_072.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_072.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_072.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1244,15 +1244,15 @@ namespace ObriTra
             // index.
             if (MyVariables.Entry[72] > 0.0)
             {
-                int num1 = InterpolateEPDL97_073.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_073.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_073.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_073.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1261,15 +1261,15 @@ namespace ObriTra
             // them.
             if (MyVariables.Entry[73] > 0.0)
             {
-                int num1 = InterpolateEPDL97_074.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_074.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_074.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_074.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1277,15 +1277,15 @@ namespace ObriTra
             // Edges from InterpolateEPDL97_075 are added only when Entry[74] is above zero.
             if (MyVariables.Entry[74] > 0.0)
             {
-                int num1 = InterpolateEPDL97_075.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_075.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_075.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_075.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1294,15 +1294,15 @@ namespace ObriTra
             // index.
             if (MyVariables.Entry[75] > 0.0)
             {
-                int num1 = InterpolateEPDL97_076.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_076.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_076.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_076.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1311,15 +1311,15 @@ namespace ObriTra
             // them.
             if (MyVariables.Entry[76] > 0.0)
             {
-                int num1 = InterpolateEPDL97_077.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_077.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_077.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_077.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1327,15 +1327,15 @@ namespace ObriTra
             // Edges from InterpolateEPDL97_078 are added only when Entry[77] is above zero.
             if (MyVariables.Entry[77] > 0.0)
             {
-                int num1 = InterpolateEPDL97_078.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_078.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_078.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_078.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1344,15 +1344,15 @@ namespace ObriTra
             // index.
             if (MyVariables.Entry[78] > 0.0)
             {
-                int num1 = InterpolateEPDL97_079.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_079.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_079.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_079.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1361,15 +1361,15 @@ namespace ObriTra
             // them.
             if (MyVariables.Entry[79] > 0.0)
             {
-                int num1 = InterpolateEPDL97_080.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_080.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_080.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_080.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1377,15 +1377,15 @@ namespace ObriTra
             // Edges from InterpolateEPDL97_081 are added only when Entry[80] is above zero.
             if (MyVariables.Entry[80] > 0.0)
             {
-                int num1 = InterpolateEPDL97_081.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_081.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_081.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_081.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1394,15 +1394,15 @@ namespace ObriTra
             // index.
             if (MyVariables.Entry[81] > 0.0)
             {
-                int num1 = InterpolateEPDL97_082.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_082.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_082.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_082.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1411,15 +1411,15 @@ namespace ObriTra
             // them.
             if (MyVariables.Entry[82] > 0.0)
             {
-                int num1 = InterpolateEPDL97_083.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_083.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_083.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_083.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1427,15 +1427,15 @@ namespace ObriTra
             // Edges from InterpolateEPDL97_084 are added only when Entry[83] is above zero.
             if (MyVariables.Entry[83] > 0.0)
             {
-                int num1 = InterpolateEPDL97_084.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_084.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_084.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_084.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1444,15 +1444,15 @@ namespace ObriTra
             // index.
             if (MyVariables.Entry[84] > 0.0)
             {
-                int num1 = InterpolateEPDL97_085.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_085.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_085.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_085.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1461,15 +1461,15 @@ namespace ObriTra
             // them.
             if (MyVariables.Entry[85] > 0.0)
             {
-                int num1 = InterpolateEPDL97_086.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_086.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_086.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_086.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1477,15 +1477,15 @@ namespace ObriTra
             // Edges from InterpolateEPDL97_087 are added only when Entry[86] is above zero.
             if (MyVariables.Entry[86] > 0.0)
             {
-                int num1 = InterpolateEPDL97_087.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_087.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_087.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_087.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1494,15 +1494,15 @@ namespace ObriTra
             // index.
             if (MyVariables.Entry[87] > 0.0)
             {
-                int num1 = InterpolateEPDL97_088.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_088.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_088.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_088.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1511,15 +1511,15 @@ namespace ObriTra
             // them.
             if (MyVariables.Entry[88] > 0.0)
             {
-                int num1 = InterpolateEPDL97_089.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_089.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_089.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_089.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1527,15 +1527,15 @@ namespace ObriTra
             // Edges from InterpolateEPDL97_090 are added only when Entry[89] is above zero.
             if (MyVariables.Entry[89] > 0.0)
             {
-                int num1 = InterpolateEPDL97_090.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_090.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_090.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_090.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1544,15 +1544,15 @@ namespace ObriTra
             // index.
             if (MyVariables.Entry[90] > 0.0)
             {
-                int num1 = InterpolateEPDL97_091.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_091.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_091.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_091.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1561,15 +1561,15 @@ namespace ObriTra
             // them.
             if (MyVariables.Entry[91] > 0.0)
             {
-                int num1 = InterpolateEPDL97_092.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_092.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_092.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_092.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1577,15 +1577,15 @@ namespace ObriTra
             // Edges from InterpolateEPDL97_093 are added only when Entry[92] is above zero.
             if (MyVariables.Entry[92] > 0.0)
             {
-                int num1 = InterpolateEPDL97_093.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_093.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_093.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_093.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1594,15 +1594,15 @@ namespace ObriTra
             // index.
             if (MyVariables.Entry[93] > 0.0)
             {
-                int num1 = InterpolateEPDL97_094.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_094.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_094.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_094.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1611,15 +1611,15 @@ namespace ObriTra
             // them.
             if (MyVariables.Entry[94] > 0.0)
             {
-                int num1 = InterpolateEPDL97_095.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_095.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_095.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_095.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1627,15 +1627,15 @@ namespace ObriTra
             // Edges from InterpolateEPDL97_096 are added only when Entry[95] is above zero.
             if (MyVariables.Entry[95] > 0.0)
             {
-                int num1 = InterpolateEPDL97_096.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_096.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_096.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_096.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1644,15 +1644,15 @@ namespace ObriTra
             // index.
             if (MyVariables.Entry[96] > 0.0)
             {
-                int num1 = InterpolateEPDL97_097.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_097.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_097.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_097.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1661,15 +1661,15 @@ namespace ObriTra
             // them.
             if (MyVariables.Entry[97] > 0.0)
             {
-                int num1 = InterpolateEPDL97_098.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_098.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_098.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_098.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1677,15 +1677,15 @@ namespace ObriTra
             // Edges from InterpolateEPDL97_099 are added only when Entry[98] is above zero.
             if (MyVariables.Entry[98] > 0.0)
             {
-                int num1 = InterpolateEPDL97_099.XrayEdgeEnergies.Count - 1;
+                int lastIndex = InterpolateEPDL97_099.XrayEdgeEnergies.Count - 1;
                 int index = 0;
-                while (index <= num1)
+                while (index <= lastIndex)
                 {
-                    double xrayEdgeEnergies = InterpolateEPDL97_099.XrayEdgeEnergies[index];
-                    if (xrayEdgeEnergies >= 1.0)
+                    double xrayEdgeEnergy = InterpolateEPDL97_099.XrayEdgeEnergies[index];
+                    if (xrayEdgeEnergy >= 1.0)
                     {
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                        MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                        MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                     }
                     checked { ++index; }
                 }
@@ -1696,17 +1696,17 @@ namespace ObriTra
                 return;
             // From here the steps match the other elements. An empty edge list adds nothing, and
             // only edges of 1.0 or more get a pair of points.
-            int num2 = InterpolateEPDL97_100.XrayEdgeEnergies.Count - 1;
-            int index1 = 0;
-            while (index1 <= num2)
+            int lastIndexZ100 = InterpolateEPDL97_100.XrayEdgeEnergies.Count - 1;
+            int indexZ100 = 0;
+            while (indexZ100 <= lastIndexZ100)
             {
-                double xrayEdgeEnergies = InterpolateEPDL97_100.XrayEdgeEnergies[index1];
-                if (xrayEdgeEnergies >= 1.0)
+                double xrayEdgeEnergy = InterpolateEPDL97_100.XrayEdgeEnergies[indexZ100];
+                if (xrayEdgeEnergy >= 1.0)
                 {
-                    MyVariables.EnergyList.Add(xrayEdgeEnergies + MyConstants.ToleranceXrayEdgeEnergy);
-                    MyVariables.EnergyList.Add(xrayEdgeEnergies - MyConstants.ToleranceXrayEdgeEnergy);
+                    MyVariables.EnergyList.Add(xrayEdgeEnergy + MyConstants.ToleranceXrayEdgeEnergy);
+                    MyVariables.EnergyList.Add(xrayEdgeEnergy - MyConstants.ToleranceXrayEdgeEnergy);
                 }
-                checked { ++index1; }
+                checked { ++indexZ100; }
             }
         }
     }
