@@ -31,7 +31,7 @@ namespace ObriTra
         {
             // Clearing first keeps repeated calls from appending a second set of totals.
             XSINT501.Clear();
-            for (int B = 0; B < (int)EnergyList.Count; B++)
+            for (int B = 0; B < EnergyList.Count; B++)
             {
                 // Any component list shorter than EnergyList throws here; if EnergyList is empty
                 // the total is left empty.

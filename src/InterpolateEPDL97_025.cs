@@ -30,7 +30,7 @@ namespace ObriTra
         {
             // Clearing first keeps repeated calls from stacking a second set of totals.
             XSINT501.Clear();
-            for (int B = 0; B < (int)EnergyList.Count; B++)
+            for (int B = 0; B < EnergyList.Count; B++)
             {
                 XSINT501.Add(XSINT502[B] + XSINT504[B] + XSINT515[B] + XSINT517[B] + XSINT522[B]);
             }

@@ -29,7 +29,7 @@ namespace ObriTra
         {
             // Clearing first stops old totals from staying at the front of the list.
             XSINT501.Clear();
-            for (int B = 0; B < (int)EnergyList.Count; B++)
+            for (int B = 0; B < EnergyList.Count; B++)
             {
                 XSINT501.Add(XSINT502[B] + XSINT504[B] + XSINT515[B] + XSINT517[B] + XSINT522[B]);
             }
